@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GARRETO;
 
-using CAN_INFO;
 
 namespace GARRETO
 {

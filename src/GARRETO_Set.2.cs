@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Threading;
 using CCWin;
-using CAN_Compare;
 
 namespace GARRETO
 {

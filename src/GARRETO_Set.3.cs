@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using CCWin;
-using GlobalFunctionHelper;
 using System.Security.Cryptography;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Text.RegularExpressions;
-using GARRETO.GARRETO_CanSet.GARRETO_Param;
 
 namespace GARRETO
 {

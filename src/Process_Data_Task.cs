@@ -1,4 +1,3 @@
-using GARRETO.DE_CSkin;
 using System;
 using System.Text;
 
