@@ -95,6 +95,17 @@ namespace GARRETO.Tests
         }
 
         /// <summary>
+        /// Starts live decoding, as Program.Main does, unless it runs already.
+        /// </summary>
+        public static void Decode()
+        {
+            if (Process_Data_Task.t == null || !Process_Data_Task.t.IsAlive)
+            {
+                new Process_Data_Task();
+            }
+        }
+
+        /// <summary>
         /// Runs the message loop for the given time, so that timers tick.
         /// </summary>
         public static void Pump(int milliseconds)
