@@ -70,6 +70,8 @@ namespace GARRETO
             {
                 this.nameCol.Add(nc[i]);
             }
+            // The rows go to Record\Memory\<hour>.xlsx, one sheet per unit.
+            Process.memory = new RecordFile(nameCol, "Memory");
             isDBFileOK = true;
         }
 
@@ -252,6 +254,8 @@ namespace GARRETO
                         timer1.Enabled = false;
                         task = State.Null;
                         MessageBox.Show("UpLoad timeout,Abort");
+                        Process_UpData_Task.updata_struct.UpDataStatus = 0;
+                        new Process_Data_Task();
                         Close();
                     }
                     break;

@@ -58,6 +58,9 @@ namespace GARRETO
                          // The frame just read is not decoded once an update has started.
                          if (Process_UpData_Task.updata_struct.UpDataStatus != 0)
                         {
+                            // The buffer is released first, so the task started after the update
+                            // drains it again.
+                            Process.CanRxMsg.UsedFlag = 0;
                             t.Abort();
                             break;
                         }

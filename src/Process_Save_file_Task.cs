@@ -58,10 +58,10 @@ namespace GARRETO
                 // (e.g. 9.xlsx). It must match the path RecordFile builds.
                 filePath = dirpath + @"\" + DateTime.Now.Hour.ToString() + ".xlsx";
 
-                // The first tick of each hour rebuilds the RecordFile. nameRecord.txt is read
-                // relative to the working directory, one column title per line; a missing file
-                // throws FileNotFoundException.
-                if (!File.Exists(filePath))
+                // The first tick of each hour, and the first after a start, rebuilds the
+                // RecordFile. nameRecord.txt is read relative to the working directory, one column
+                // title per line; a missing file throws FileNotFoundException.
+                if (!File.Exists(filePath) || Process.record == null)
                 {
                     memStream = new MemoryStream();
                     count = 0;

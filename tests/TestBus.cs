@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
@@ -92,6 +93,28 @@ namespace GARRETO.Tests
             Pump(50);
             ((Button)form.Controls.Find(button, true)[0]).PerformClick();
             form.Dispose();
+        }
+
+        /// <summary>
+        /// Runs the action and closes each message box shown meanwhile; returns their texts.
+        /// </summary>
+        public static List<string> Answer(Action action)
+        {
+            List<string> texts = new List<string>();
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+            closer.Interval = 100;
+            closer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            closer.Start();
+            action();
+            closer.Stop();
+            return texts;
         }
 
         /// <summary>

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+namespace GARRETO.Tests
+{
+    public class RecordTests
+    {
+        /// <summary>
+        /// The sheet of the given workbook under Record, read while the program may write it; null
+        /// while the workbook can't be read.
+        /// </summary>
+        static ISheet Sheet(string folder, string sheet)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Record", folder, DateTime.Now.Hour + ".xlsx");
+            try
+            {
+                using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    return new XSSFWorkbook(fs).GetSheet(sheet);
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        [Fact]
+        public void RecordingFlushesRowsOfLiveClusters()
+        {
+            using (TestBus bus = new TestBus())
+            {
+                TestBus.Decode();
+                bus.Send(0x101, 1, 3, 2, 0x0F, 0xA0, 0xFF, 0x9C, 55);
+                Assert.True(TestBus.PumpUntil(() => Process.count[0] > 0));
+                Process.record = null;
+                Process_Save_file_Task.SaveUseing = 1;
+                Process_Save_file_Task save = new Process_Save_file_Task();
+                Assert.True(TestBus.PumpUntil(() => Process.recordList[0].Count > 0));
+                // The next tick flushes, as every 30th does.
+                typeof(Process_Save_file_Task).GetField("count", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(save, 29);
+                ISheet sheet = null;
+                Assert.True(TestBus.PumpUntil(() => (sheet = Sheet(DateTime.Now.ToString("yyyy-MM-dd"), "01")) != null && sheet.LastRowNum >= 1));
+                Assert.Equal(File.ReadAllLines("nameRecord.txt"), sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
+                IRow row = sheet.GetRow(sheet.LastRowNum);
+                Assert.Equal(96, row.Cells.Count);
+                Assert.Equal("01", row.GetCell(0).StringCellValue);
+                Assert.Equal("400.0", row.GetCell(5).StringCellValue);
+
+                InfoList main = new InfoList("en-US");
+                main.Show();
+                ToolStripMenuItem saveItem = (ToolStripMenuItem)((MenuStrip)main.Controls.Find("menuStrip1", true)[0]).Items.Find("保存ToolStripMenuItem", true)[0];
+                saveItem.PerformClick();
+                Assert.False(saveItem.Checked);
+                Process.recordList[0].Clear();
+                TestBus.Pump(1500);
+                Assert.Empty(Process.recordList[0]);
+                main.Dispose();
+                Process_Save_file_Task.workThread.Abort();
+                Process.count[0] = 0;
+            }
+        }
+
+        [Fact]
+        public void MemoryUploadWritesTheUnitsRecords()
+        {
+            // One record: date and time, the fixed fields, 2 signed values, 1 byte value, 2 counters.
+            byte[] record = new byte[] { 26, 12, 13, 10, 20, 30, 0x01, 0x2C }.Concat(Enumerable.Range(8, 35).Select(i => (byte)i))
+                .Concat(new byte[] { 2, 0x00, 0x0A, 0xFF, 0xF6, 1, 7, 0, 1, 0xE2, 0x40, 0, 0, 0, 5 }).ToArray();
+            List<byte> stream = new PacketNOVA().GetDataStream(CommandIdentifier.Run, record).ToList();
+            using (TestBus bus = new TestBus())
+            {
+                GetDataProcess upload = new GetDataProcess(2);
+                upload.Show();
+                upload.Controls.Find("txtBeginAddress", true)[0].Text = "0";
+                upload.Controls.Find("txtEndAddress", true)[0].Text = "100";
+                var texts = TestBus.Answer(() =>
+                {
+                    ((Button)upload.Controls.Find("butGetData", true)[0]).PerformClick();
+                    Tuple<uint, byte[]> request = null;
+                    Assert.True(TestBus.PumpUntil(() => (request = bus.Receive(10)) != null));
+                    Assert.Equal(0x7B2u, request.Item1);
+                    Assert.Equal(new byte[] { 0, 0, 0, 0, 0, 0, 0, 100 }, request.Item2);
+                    for (int k = 0; k * 7 < stream.Count; k++)
+                    {
+                        bus.Send(0x6B2, new[] { (byte)k }.Concat(stream.Skip(k * 7).Take(7)).ToArray());
+                    }
+                    bus.Send(0x6B2, 0xFE);
+                    Assert.True(TestBus.PumpUntil(() => upload.IsDisposed));
+                });
+                Assert.Equal(new[] { "Upload data over" }, texts);
+                Assert.Equal(0, Process_UpData_Task.updata_struct.UpDataStatus);
+                IRow row = Sheet("Memory", "02").GetRow(1);
+                DateTime when = new DateTime(2026, 12, 13, 10, 20, 30, 1);
+                Assert.Equal(new[] { "2", when.ToString("d"), when.ToString("T"), "300" }, row.Cells.Take(4).Select(c => c.StringCellValue));
+                Assert.Equal(new[] { "2", "10", "-10" }, row.Cells.Skip(26).Take(3).Select(c => c.StringCellValue));
+                Assert.Equal(new[] { "123456", "5" }, row.Cells.Skip(58).Select(c => c.StringCellValue));
+            }
+        }
+
+        [Fact]
+        public void MemoryUploadRefusesBadAddresses()
+        {
+            using (TestBus bus = new TestBus())
+            {
+                GetDataProcess upload = new GetDataProcess(1);
+                upload.Show();
+                Control begin = upload.Controls.Find("txtBeginAddress", true)[0];
+                Control end = upload.Controls.Find("txtEndAddress", true)[0];
+                Button get = (Button)upload.Controls.Find("butGetData", true)[0];
+                begin.Text = "2048";
+                end.Text = "1024";
+                get.PerformClick();
+                Assert.Equal("Error", end.Text);
+                Assert.Equal(System.Drawing.Color.Red, end.ForeColor);
+                begin.Text = "abc";
+                get.PerformClick();
+                Assert.Equal("Error", begin.Text);
+                Assert.Null(bus.Receive(300));
+                upload.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PacketRulesDropBadFramesAndWaitForIncompleteOnes()
+        {
+            PacketNOVA packet = new PacketNOVA();
+            byte[] good = packet.GetDataStream(CommandIdentifier.Run, new byte[] { 1, 2, 3 });
+
+            List<byte> badSum = good.ToList();
+            badSum[7] ^= 0xFF;
+            packet.UnPacket(badSum);
+            Assert.Empty(packet.PacketList);
+            Assert.Empty(badSum);
+
+            List<byte> badEnd = good.ToList();
+            badEnd[good.Length - 1] = 0;
+            badEnd.AddRange(good);
+            packet.UnPacket(badEnd);
+            Assert.Single(packet.PacketList);
+            Assert.Equal(new byte[] { 1, 2, 3 }, packet.PacketList[0].ChatData);
+
+            List<byte> part = good.Take(8).ToList();
+            packet.UnPacket(part);
+            Assert.Equal(8, part.Count);
+            part.AddRange(good.Skip(8));
+            packet.UnPacket(part);
+            Assert.Equal(2, packet.PacketList.Count);
+        }
+    }
+}
