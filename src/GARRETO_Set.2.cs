@@ -525,6 +525,35 @@ namespace GARRETO
             }
         }
         /// <summary>
+        /// Same layout as button_SV_L_H_Click, with byte-1 code 0x15.
+        /// </summary>
+        private void button_D_H_L_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                UInt16 Temp = UInt16.Parse(textBox_D_H_L.Text.ToString());
+                CAN_Struct canSend;
+                canSend = new CAN_Struct();
+                canSend.CAN_Data[0] = 0x59;
+                canSend.CAN_Data[1] = 0x15;
+                canSend.CAN_Data[2] = 0x02;
+                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[5] = 0x00;
+                canSend.CAN_Data[6] = 0x00;
+                canSend.CAN_Data[7] = (byte)number;
+                canSend.CAN_DLC = 8;
+                canSend.CAN_Id = 1888;
+                canSend.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(canSend);
+
+            }
+        }
+        /// <summary>
         /// Same layout as button_SV_L_H_Click, with byte-1 code 0x20.
         /// </summary>
         private void button_SV_H_H_Click(object sender, EventArgs e)
@@ -702,6 +731,126 @@ namespace GARRETO
         }
 
         /// <summary>
+        /// Same layout as button_SV_L_H_Click, with byte-1 code 0x30.
+        /// </summary>
+        private void button_C_T_L_H_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                UInt16 Temp = UInt16.Parse(textBox_C_T_L_H.Text.ToString());
+                CAN_Struct canSend;
+                canSend = new CAN_Struct();
+                canSend.CAN_Data[0] = 0x59;
+                canSend.CAN_Data[1] = 0x30;
+                canSend.CAN_Data[2] = 0x02;
+                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[5] = 0x00;
+                canSend.CAN_Data[6] = 0x00;
+                canSend.CAN_Data[7] = (byte)number;
+                canSend.CAN_DLC = 8;
+                canSend.CAN_Id = 1888;
+                canSend.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(canSend);
+
+            }
+        }
+
+        /// <summary>
+        /// Same layout as button_SV_L_H_Click, with byte-1 code 0x31.
+        /// </summary>
+        private void button_C_T_L_L_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                UInt16 Temp = UInt16.Parse(textBox_C_T_L_L.Text.ToString());
+                CAN_Struct canSend;
+                canSend = new CAN_Struct();
+                canSend.CAN_Data[0] = 0x59;
+                canSend.CAN_Data[1] = 0x31;
+                canSend.CAN_Data[2] = 0x02;
+                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[5] = 0x00;
+                canSend.CAN_Data[6] = 0x00;
+                canSend.CAN_Data[7] = (byte)number;
+                canSend.CAN_DLC = 8;
+                canSend.CAN_Id = 1888;
+                canSend.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(canSend);
+
+            }
+        }
+
+        /// <summary>
+        /// Same layout as button_SV_L_H_Click, with byte-1 code 0x32.
+        /// </summary>
+        private void button_C_T_H_H_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                UInt16 Temp = UInt16.Parse(textBox_C_T_H_H.Text.ToString());
+                CAN_Struct canSend;
+                canSend = new CAN_Struct();
+                canSend.CAN_Data[0] = 0x59;
+                canSend.CAN_Data[1] = 0x32;
+                canSend.CAN_Data[2] = 0x02;
+                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[5] = 0x00;
+                canSend.CAN_Data[6] = 0x00;
+                canSend.CAN_Data[7] = (byte)number;
+                canSend.CAN_DLC = 8;
+                canSend.CAN_Id = 1888;
+                canSend.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(canSend);
+
+            }
+        }
+
+        /// <summary>
+        /// Same layout as button_SV_L_H_Click, with byte-1 code 0x33.
+        /// </summary>
+        private void button_C_T_H_L_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                UInt16 Temp = UInt16.Parse(textBox_C_T_H_L.Text.ToString());
+                CAN_Struct canSend;
+                canSend = new CAN_Struct();
+                canSend.CAN_Data[0] = 0x59;
+                canSend.CAN_Data[1] = 0x33;
+                canSend.CAN_Data[2] = 0x02;
+                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[5] = 0x00;
+                canSend.CAN_Data[6] = 0x00;
+                canSend.CAN_Data[7] = (byte)number;
+                canSend.CAN_DLC = 8;
+                canSend.CAN_Id = 1888;
+                canSend.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(canSend);
+
+            }
+        }
+
+        /// <summary>
         /// Sets the capacity with the 16-bit layout of button_SV_L_H_Click and byte-1 code 0x40.
         /// The 0 to 65535 limit of UInt16 applies here too.
         /// </summary>
@@ -827,7 +976,6 @@ namespace GARRETO
                     canSend5 = new CAN_Struct();
                     canSend5.CAN_Data[0] = 0x4E;
                     canSend5.CAN_Data[1] = 0x56;
-                    // 0x15 has no matching setter in this class.
                     canSend5.CAN_Data[2] = 0x15;
                     canSend5.CAN_Data[3] = 0x00;
                     canSend5.CAN_Data[5] = 0x00;
@@ -926,7 +1074,6 @@ namespace GARRETO
                     canSend39 = new CAN_Struct();
                     canSend39.CAN_Data[0] = 0x4E;
                     canSend39.CAN_Data[1] = 0x56;
-                    // Selectors 0x30 to 0x33 have no matching setter in this class.
                     canSend39.CAN_Data[2] = 0x30;
                     canSend39.CAN_Data[3] = 0x00;
                     canSend39.CAN_Data[5] = 0x00;
@@ -998,7 +1145,6 @@ namespace GARRETO
                     canSend17 = new CAN_Struct();
                     canSend17.CAN_Data[0] = 0x4E;
                     canSend17.CAN_Data[1] = 0x56;
-                    // Selectors 0x53, 0x54, 0x60 and 0x61 have no matching setter in this class.
                     canSend17.CAN_Data[2] = 0x53;
                     canSend17.CAN_Data[3] = 0x00;
                     canSend17.CAN_Data[5] = 0x00;

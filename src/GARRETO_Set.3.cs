@@ -1095,5 +1095,59 @@ namespace GARRETO
                 Process_CAN_Task.SendCAN(SendCanObj);
             }//if (CANSet.botton_CANOpen_Flag == 0)
         }
+
+        private void Button_D_T_H_H_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                // Same layout as Button_D_T_L_H_Click, with item byte 0x53 and the value from
+                // textBox_D_T_H_H.
+                UInt16 a1 = UInt16.Parse(textBox_D_T_H_H.Text.ToString());
+                CAN_Struct SendCanObj = new CAN_Struct();
+                SendCanObj.CAN_Data[0] = 0x59;
+                SendCanObj.CAN_Data[1] = 0x53;
+                SendCanObj.CAN_Data[2] = 0x02;
+                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
+                SendCanObj.CAN_Data[6] = 0x00;
+                SendCanObj.CAN_Data[7] = (byte)number;
+                SendCanObj.CAN_DLC = 8;
+                SendCanObj.CAN_Id = 0x760;
+                SendCanObj.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(SendCanObj);
+            }//if (CANSet.botton_CANOpen_Flag == 0)
+        }
+
+        private void Button_D_T_H_L_Click(object sender, EventArgs e)
+        {
+            if (CANSet.botton_CANOpen_Flag == 0)
+            {
+                Remin();
+            }
+            else
+            {
+                // Same layout as Button_D_T_L_H_Click, with item byte 0x54 and the value from
+                // textBox_D_T_H_L.
+                UInt16 a1 = UInt16.Parse(textBox_D_T_H_L.Text.ToString());
+                CAN_Struct SendCanObj = new CAN_Struct();
+                SendCanObj.CAN_Data[0] = 0x59;
+                SendCanObj.CAN_Data[1] = 0x54;
+                SendCanObj.CAN_Data[2] = 0x02;
+                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
+                SendCanObj.CAN_Data[6] = 0x00;
+                SendCanObj.CAN_Data[7] = (byte)number;
+                SendCanObj.CAN_DLC = 8;
+                SendCanObj.CAN_Id = 0x760;
+                SendCanObj.CAN_IDE = 0;
+                Process_CAN_Task.SendCAN(SendCanObj);
+            }//if (CANSet.botton_CANOpen_Flag == 0)
+        }
     }//public partial class GARRETO_Set : Form
 }//namespace GARRETO
