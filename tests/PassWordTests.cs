@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,16 +12,11 @@ namespace GARRETO.Tests
             dialog.Show();
             TextBox box = (TextBox)dialog.Controls.Find("textBox_PassWord", true)[0];
             Button ok = (Button)dialog.Controls.Find("button_OK", true)[0];
-            // Closes the message box each answer shows.
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
-            closer.Start();
             box.Text = "wrong";
-            ok.PerformClick();
+            Assert.Equal(new[] { "Password Error" }, TestBus.Answer(() => ok.PerformClick()));
             Assert.Equal(User.Lower, Process.user);
             box.Text = "GARRETO";
-            ok.PerformClick();
-            closer.Dispose();
+            Assert.Equal(new[] { "Success" }, TestBus.Answer(() => ok.PerformClick()));
             Assert.Equal(User.Advanced, Process.user);
             Process.user = User.Lower;
             dialog.Dispose();

@@ -34,7 +34,12 @@ namespace GARRETO.Tests
                 Assert.Equal(new byte[] { 0x4E, 0x00, 0x4F }, frame.Item2.Take(3));
 
                 set.Close();
+                // At the lower user level the setters are locked.
                 Process.user = User.Lower;
+                set = new GARRETO_Set(1);
+                set.Show();
+                Assert.False(set.Controls.Find("button_SV_L_H", true)[0].Enabled);
+                set.Close();
             }
         }
     }
