@@ -112,8 +112,14 @@ namespace GARRETO.Tests
                 }
             };
             closer.Start();
-            action();
-            closer.Stop();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                closer.Dispose();
+            }
             return texts;
         }
 

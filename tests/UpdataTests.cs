@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,21 +19,6 @@ namespace GARRETO.Tests
             byte[] page = new byte[1029];
             List<int> lengths = new List<int>();
             bool refused = false, over = false;
-            string shown = null;
-            Timer closer = new Timer { Interval = 50 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        shown = (string)text.GetValue(f);
-                        f.Close();
-                        break;
-                    }
-                }
-            };
             using (TestBus bus = new TestBus())
             {
                 TestBus.Decode();
@@ -42,43 +26,44 @@ namespace GARRETO.Tests
                 form.Show();
                 form.Controls.Find("txtFile", true)[0].Text = path;
                 ((Button)form.Controls.Find("butUpdate", true)[0]).PerformClick();
-                closer.Start();
-                // The bootloader: reassembles each page by frame index, refuses the first page once,
-                // then takes every page and ends the update.
-                for (DateTime end = DateTime.Now.AddSeconds(20); !over && DateTime.Now < end; TestBus.Pump(20))
+                var shown = TestBus.Answer(() =>
                 {
-                    for (Tuple<uint, byte[]> f = bus.Receive(20); f != null; f = bus.Receive(20))
+                    // The bootloader: reassembles each page by frame index, refuses the first page once,
+                    // then takes every page and ends the update.
+                    for (DateTime end = DateTime.Now.AddSeconds(20); !over && DateTime.Now < end; TestBus.Pump(20))
                     {
-                        byte[] d = f.Item2;
-                        Assert.Equal(0x501u, f.Item1);
-                        if (d[0] == 0xFE)
+                        for (Tuple<uint, byte[]> f = bus.Receive(20); f != null; f = bus.Receive(20))
                         {
-                            int address = (d[1] << 24) | (d[2] << 16) | (d[3] << 8) | d[4], length = (d[5] << 8) | d[6], sum = 0;
-                            for (int i = 0; i < length; i++)
-                                sum += page[i];
-                            Assert.Equal((byte)sum, d[7]);
-                            if (refused)
+                            byte[] d = f.Item2;
+                            Assert.Equal(0x501u, f.Item1);
+                            if (d[0] == 0xFE)
                             {
-                                Array.Copy(page, 0, got, address, length);
-                                lengths.Add(length);
+                                int address = (d[1] << 24) | (d[2] << 16) | (d[3] << 8) | d[4], length = (d[5] << 8) | d[6], sum = 0;
+                                for (int i = 0; i < length; i++)
+                                    sum += page[i];
+                                Assert.Equal((byte)sum, d[7]);
+                                if (refused)
+                                {
+                                    Array.Copy(page, 0, got, address, length);
+                                    lengths.Add(length);
+                                }
+                                bus.Send(0x401, 0xFE, (byte)(refused ? 1 : 0));
+                                refused = true;
+                                Array.Clear(page, 0, page.Length);
                             }
-                            bus.Send(0x401, 0xFE, (byte)(refused ? 1 : 0));
-                            refused = true;
-                            Array.Clear(page, 0, page.Length);
+                            else if (d[0] == 0xFF)
+                            {
+                                Assert.Equal(image.Length, (d[1] << 24) | (d[2] << 16) | (d[3] << 8) | d[4]);
+                                bus.Send(0x401, 0xFF);
+                                over = true;
+                            }
+                            else
+                                Array.Copy(d, 1, page, d[0] * 7, 7);
                         }
-                        else if (d[0] == 0xFF)
-                        {
-                            Assert.Equal(image.Length, (d[1] << 24) | (d[2] << 16) | (d[3] << 8) | d[4]);
-                            bus.Send(0x401, 0xFF);
-                            over = true;
-                        }
-                        else
-                            Array.Copy(d, 1, page, d[0] * 7, 7);
                     }
-                }
-                Assert.True(TestBus.PumpUntil(() => form.IsDisposed));
-                closer.Stop();
-                Assert.Equal("Update over", shown);
+                    Assert.True(TestBus.PumpUntil(() => form.IsDisposed));
+                });
+                Assert.Equal(new[] { "Update over" }, shown);
                 Assert.Equal(new[] { 1024, 1024, 452 }, lengths);
                 Assert.Equal(image, got);
                 Assert.Equal(0, Process_UpData_Task.updata_struct.UpDataStatus);
