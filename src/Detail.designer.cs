@@ -613,8 +613,8 @@ namespace GARRETO{
             // 
             resources.ApplyResources(this.tableLayoutPanel3, "tableLayoutPanel3");
             this.tableLayoutPanel3.Controls.Add(this.label74, 0, 3);
-            this.tableLayoutPanel3.Controls.Add(this.label73, 0, 3);
-            this.tableLayoutPanel3.Controls.Add(this.labT4, 0, 3);
+            this.tableLayoutPanel3.Controls.Add(this.label73, 2, 3);
+            this.tableLayoutPanel3.Controls.Add(this.labT4, 1, 3);
             this.tableLayoutPanel3.Controls.Add(this.label59, 0, 0);
             this.tableLayoutPanel3.Controls.Add(this.label60, 0, 1);
             this.tableLayoutPanel3.Controls.Add(this.label61, 0, 2);

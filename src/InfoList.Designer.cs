@@ -23,6 +23,7 @@ namespace GARRETO
             this.参数设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统权限ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统测试ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.停止测试ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.固件升级ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.记录ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.保存ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,6 +120,7 @@ namespace GARRETO
             this.参数设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.系统权限ToolStripMenuItem,
             this.系统测试ToolStripMenuItem,
+            this.停止测试ToolStripMenuItem,
             this.固件升级ToolStripMenuItem});
             this.参数设置ToolStripMenuItem.Name = "参数设置ToolStripMenuItem";
             resources.ApplyResources(this.参数设置ToolStripMenuItem, "参数设置ToolStripMenuItem");
@@ -135,6 +137,12 @@ namespace GARRETO
             this.系统测试ToolStripMenuItem.Name = "系统测试ToolStripMenuItem";
             resources.ApplyResources(this.系统测试ToolStripMenuItem, "系统测试ToolStripMenuItem");
             this.系统测试ToolStripMenuItem.Click += new System.EventHandler(this.系统测试ToolStripMenuItem_Click);
+            // 
+            // 停止测试ToolStripMenuItem
+            // 
+            this.停止测试ToolStripMenuItem.Name = "停止测试ToolStripMenuItem";
+            resources.ApplyResources(this.停止测试ToolStripMenuItem, "停止测试ToolStripMenuItem");
+            this.停止测试ToolStripMenuItem.Click += new System.EventHandler(this.停止测试ToolStripMenuItem_Click);
             // 
             // 固件升级ToolStripMenuItem
             // 
@@ -1926,6 +1934,7 @@ namespace GARRETO
         private System.Windows.Forms.ToolStripMenuItem 语言ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统权限ToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem 系统测试ToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem 停止测试ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 打开CANToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cAN连接ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wIFI连接ToolStripMenuItem;
