@@ -30,7 +30,7 @@ namespace GARRETO.Tests
                 Assert.Equal("3006", detail.Controls.Find("labV7", true)[0].Text);
                 Assert.Equal("25", detail.Controls.Find("labT1", true)[0].Text);
                 Assert.Equal("31", detail.Controls.Find("labT7", true)[0].Text);
-                detail.Dispose();
+                TestBus.Dispose(detail);
             }
             Process.count[0] = 0;
             for (int j = 0; j < 55; j++)

@@ -31,7 +31,7 @@ namespace GARRETO.Tests
                     Assert.Equal(item.Name.Replace("ToolStripMenuItem", ""), item.Text, true);
                 }
             }
-            main.Dispose();
+            TestBus.Dispose(main);
             File.WriteAllText("Language.txt", before);
             Thread.CurrentThread.CurrentCulture = culture;
             Thread.CurrentThread.CurrentUICulture = uiCulture;

@@ -43,7 +43,7 @@ namespace GARRETO.Tests
                 Assert.False(tile.Enabled);
                 Assert.Equal("-", tile.txt当前簇总电压);
             }
-            main.Dispose();
+            TestBus.Dispose(main);
             Process.count[0] = 0;
             for (int j = 0; j < 55; j++)
             {

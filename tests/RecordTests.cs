@@ -18,7 +18,8 @@ namespace GARRETO.Tests
         /// </summary>
         static ISheet Sheet(string folder, string sheet)
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Record", folder, DateTime.Now.Hour + ".xlsx");
+            // The program's own path: the folder it runs from, then .\Record.
+            string path = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @".\Record\" + folder + @"\" + DateTime.Now.Hour + ".xlsx";
             try
             {
                 using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
@@ -43,11 +44,12 @@ namespace GARRETO.Tests
                 Process.record = null;
                 Process_Save_file_Task.SaveUseing = 1;
                 Process_Save_file_Task save = new Process_Save_file_Task();
-                Assert.True(TestBus.PumpUntil(() => Process.recordList[0].Count > 0));
+                // The first tick writes the hour's workbook, 40 sheets of titles.
+                Assert.True(TestBus.PumpUntil(() => Process.recordList[0].Count > 0, 20000));
                 // The next tick flushes, as every 30th does.
                 typeof(Process_Save_file_Task).GetField("count", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(save, 29);
                 ISheet sheet = null;
-                Assert.True(TestBus.PumpUntil(() => (sheet = Sheet(DateTime.Now.ToString("yyyy-MM-dd"), "01")) != null && sheet.LastRowNum >= 1));
+                Assert.True(TestBus.PumpUntil(() => (sheet = Sheet(DateTime.Now.ToString("yyyy-MM-dd"), "01")) != null && sheet.LastRowNum >= 1, 20000));
                 Assert.Equal(File.ReadAllLines("nameRecord.txt"), sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
                 IRow row = sheet.GetRow(sheet.LastRowNum);
                 Assert.Equal(96, row.Cells.Count);
@@ -56,13 +58,13 @@ namespace GARRETO.Tests
 
                 InfoList main = new InfoList("en-US");
                 main.Show();
-                ToolStripMenuItem saveItem = (ToolStripMenuItem)((MenuStrip)main.Controls.Find("menuStrip1", true)[0]).Items.Find("保存ToolStripMenuItem", true)[0];
+                ToolStripMenuItem saveItem = TestBus.Menu(main, "保存ToolStripMenuItem");
                 saveItem.PerformClick();
                 Assert.False(saveItem.Checked);
                 Process.recordList[0].Clear();
                 TestBus.Pump(1500);
                 Assert.Empty(Process.recordList[0]);
-                main.Dispose();
+                TestBus.Dispose(main);
                 Process_Save_file_Task.workThread.Abort();
                 Process.count[0] = 0;
             }

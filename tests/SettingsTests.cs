@@ -69,10 +69,9 @@ namespace GARRETO.Tests
             {
                 InfoList main = new InfoList("en-US");
                 main.Show();
-                MenuStrip menu = (MenuStrip)main.Controls.Find("menuStrip1", true)[0];
-                menu.Items.Find("系统测试ToolStripMenuItem", true)[0].PerformClick();
-                menu.Items.Find("停止测试ToolStripMenuItem", true)[0].PerformClick();
-                main.Dispose();
+                TestBus.Menu(main, "系统测试ToolStripMenuItem").PerformClick();
+                TestBus.Menu(main, "停止测试ToolStripMenuItem").PerformClick();
+                TestBus.Dispose(main);
                 var frames = bus.ReceiveAll();
                 Assert.Equal(new uint[] { 0x758, 0x758 }, frames.Select(f => f.Item1));
                 Assert.Equal(new byte[] { 0x4E, 0x56, 0x42, 0x41, 1, 0, 0, 0 }, frames[0].Item2);

@@ -18,7 +18,7 @@ namespace GARRETO.Tests
                 Assert.False(tile.Enabled);
             }
             Assert.Equal("01", main.infoList[0].txt编号);
-            main.Dispose();
+            TestBus.Dispose(main);
         }
     }
 }

@@ -96,6 +96,24 @@ namespace GARRETO.Tests
         }
 
         /// <summary>
+        /// Stops the window's own timer, which outlives the window and would go on spending
+        /// Process.count, and disposes the window.
+        /// </summary>
+        public static void Dispose(Form form)
+        {
+            ((System.Windows.Forms.Timer)form.GetType().GetField("myTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Stop();
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// The main window's menu item of that name.
+        /// </summary>
+        public static ToolStripMenuItem Menu(InfoList main, string name)
+        {
+            return (ToolStripMenuItem)typeof(InfoList).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        /// <summary>
         /// Runs the action and closes each message box shown meanwhile; returns their texts.
         /// </summary>
         public static List<string> Answer(Action action)
@@ -153,12 +171,13 @@ namespace GARRETO.Tests
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 5000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!condition() && DateTime.Now < end)
+            bool done;
+            while (!(done = condition()) && DateTime.Now < end)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            return condition();
+            return done;
         }
     }
 }
