@@ -612,9 +612,15 @@ namespace GARRETO
             base.OnClosing(e);
             // Closing this form ends the whole application, including modeless windows such as the
             // language and Wi-Fi dialogs opened with Show. Passing e lets another open form cancel
-            // the exit.
+            // the exit. Mono's Application.Exit closes this form once more, so the flag keeps that
+            // inner close from starting another exit.
+            if (exiting)
+                return;
+            exiting = true;
             Application.Exit(e);
+            exiting = false;
         }
+        private bool exiting = false;
 
         private void info29_Load(object sender, EventArgs e)
         {
