@@ -8,7 +8,7 @@ namespace GARRETO
     {
         /// <summary>
         /// Reads the language chosen in the language window, starts live decoding and recording,
-        /// and shows the main window.
+        /// and shows the main window. An exception that leaves an event handler is shown and the program goes on.
         /// </summary>
         [STAThread]
         static void Main()
@@ -18,6 +18,7 @@ namespace GARRETO
             Application.SetCompatibleTextRenderingDefault(false);
             new Process_Data_Task();
             new Process_Save_file_Task();
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             Application.Run(new InfoList(Process.lang));
         }
     }
