@@ -342,15 +342,17 @@ namespace GARRETO
             {
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
+                // One reading of the clock, so the fields agree across a rollover.
+                DateTime now = DateTime.Now;
                 canSend.CAN_Data[0] = 0x4E;
                 canSend.CAN_Data[1] = 0x56;
                 // Keeps only the year modulo 2000, so the year fits in one byte. For a year
                 // 2000+n, the byte holds n.
-                canSend.CAN_Data[2] = (byte)(DateTime.Now.Year % 2000);
-                canSend.CAN_Data[3] = (byte)(DateTime.Now.Month);
-                canSend.CAN_Data[4] = (byte)(DateTime.Now.Day);
-                canSend.CAN_Data[5] = (byte)(DateTime.Now.Hour);
-                canSend.CAN_Data[6] = (byte)(DateTime.Now.Minute);
+                canSend.CAN_Data[2] = (byte)(now.Year % 2000);
+                canSend.CAN_Data[3] = (byte)(now.Month);
+                canSend.CAN_Data[4] = (byte)(now.Day);
+                canSend.CAN_Data[5] = (byte)(now.Hour);
+                canSend.CAN_Data[6] = (byte)(now.Minute);
                 canSend.CAN_Data[7] = (byte)number;
                 canSend.CAN_DLC = 8;
                 canSend.CAN_Id = 1875;

@@ -494,11 +494,8 @@ namespace GARRETO
                 // data bytes keep whatever the new CAN_Struct holds, yet CAN_DLC is still 8.
                 for (int i = 0; i < sampleArray.Length && i < SendCanObj.CAN_Data.Length; i++)
                 {
-                    // Each typed hex byte is XORed with 0x4E before it goes into the frame, so the
-                    // bus carries a transformed value rather than the typed one. Typed "00" goes
-                    // out as 0x4E, and typed "4E" goes out as 0x00. None of the fixed-command
-                    // handlers in this file apply this transform.
-                    SendCanObj.CAN_Data[i] = (byte)(0x4E ^ (System.Convert.ToInt32(sampleArray[i], 16)));
+                    // Each typed hex byte goes into the frame as it is.
+                    SendCanObj.CAN_Data[i] = (byte)(System.Convert.ToInt32(sampleArray[i], 16));
                 }
 
                 Process_CAN_Task.SendCAN(SendCanObj);

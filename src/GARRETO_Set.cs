@@ -302,6 +302,9 @@ namespace GARRETO
             if (button_Drive8.Text == "Make")
                 CANSet.canSet.Drivestate8 = 1;
             t.Abort();
+            // The display thread may have ended while it held the settings data.
+            t.Join();
+            Process.set_data.UseFlag = 0;    //说明数据可以读取 
         }
 
         private void GARRETO_Set_Display()
@@ -519,7 +522,9 @@ namespace GARRETO
                         {
                             Action<string> actionDelegate = delegate (string x)
                             {
-                                textBox_SN.Text = x;
+                                // Rewritten only on a change, so the selection and scroll stay.
+                                if (textBox_SN.Text != x)
+                                    textBox_SN.Text = x;
                             };
                             textBox_SN.Invoke(actionDelegate, strGet);
                         }

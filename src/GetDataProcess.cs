@@ -63,16 +63,23 @@ namespace GARRETO
             inBuffer = new List<byte>();
             nameCol = new List<string>();
             isDBFileOK = false;
-            // Each line of Memory.txt names one output column, so the line count sets the row
-            // width.
-            string[] nc = File.ReadAllLines("Memory.txt");
-            for (int i = 0; i < nc.Length; i++)
+            try
             {
-                this.nameCol.Add(nc[i]);
+                // Each line of Memory.txt names one output column, so the line count sets the row
+                // width.
+                string[] nc = File.ReadAllLines("Memory.txt");
+                for (int i = 0; i < nc.Length; i++)
+                {
+                    this.nameCol.Add(nc[i]);
+                }
+                // The rows go to Record\Memory\<hour>.xlsx, one sheet per unit.
+                Process.memory = new RecordFile(nameCol, "Memory");
+                isDBFileOK = true;
             }
-            // The rows go to Record\Memory\<hour>.xlsx, one sheet per unit.
-            Process.memory = new RecordFile(nameCol, "Memory");
-            isDBFileOK = true;
+            catch
+            {
+                // isDBFileOK stays false, and the read button reports it.
+            }
         }
 
         #region Event
@@ -89,9 +96,13 @@ namespace GARRETO
         }
         private void butGetData_Click(object sender, EventArgs e)
         {
-            // Once a read has started, the same button closes the form instead.
+            // Once a read has started, the same button stops it and closes the form instead, giving
+            // the bus back as the read's own end does.
             if (butGetData.Text == "Close")
             {
+                timer1.Enabled = false;
+                Process_UpData_Task.updata_struct.UpDataStatus = 0;
+                new Process_Data_Task();
                 Close();
                 return;
             }
@@ -136,7 +147,6 @@ namespace GARRETO
                 {
                     txtBeginAddress.ForeColor = Color.Black;
                     txtEndAddress.ForeColor = Color.Black;
-                    butGetData.Text = "Close";
                     // A read starts only while no other upload is marked active. The flag is set
                     // to 1 below and cleared when a read completes.
                     if (Process_UpData_Task.updata_struct.UpDataStatus == 0)
@@ -149,6 +159,7 @@ namespace GARRETO
                                 return;
                             }
                             Process_UpData_Task.updata_struct.UpDataStatus = 1;
+                            butGetData.Text = "Close";
                             labPercentage.Text = "0%";
                             // Whole pages only, and the remainder is requested later as one short
                             // page. With begin 0 and end 2500, this gives 2 pages of 1024 and then

@@ -131,7 +131,7 @@ namespace GARRETO
             // Width is rounded up to the next whole number of tile widths, always adding at least
             // one tile. A 1000 pixel form with 300 pixel tiles gives (3 + 1) × 300 = 1200.
             int w = ((this.Size.Width / info1.Size.Width) + 1) * info1.Size.Width;
-            int h = ((this.Size.Height / info1.Size.Height) + 1) * info1.Size.Width + 120;
+            int h = ((this.Size.Height / info1.Size.Height) + 1) * info1.Size.Height + 120;
             Rectangle ca = Screen.PrimaryScreen.WorkingArea;
             this.Size = new Size(w + 63, h + 50);
             this.Location = new Point((ca.Width - w) / 2, (ca.Height - h) / 2);

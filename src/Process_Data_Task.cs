@@ -478,8 +478,17 @@ namespace GARRETO
                                     case 0x65c:
                                         {
                                            // Fields in order: year offset from 2000, month, day,
-                                           // hour, minute, second.
-                                           Process.set_data.date = new DateTime(2000+InterValue.CAN_Data[0], InterValue.CAN_Data[1], InterValue.CAN_Data[2],InterValue.CAN_Data[3],InterValue.CAN_Data[4],InterValue.CAN_Data[5]);
+                                           // hour, minute, second. A time that does not exist,
+                                           // such as month 0 from an unset clock, is logged and
+                                           // dropped.
+                                           try
+                                           {
+                                               Process.set_data.date = new DateTime(2000+InterValue.CAN_Data[0], InterValue.CAN_Data[1], InterValue.CAN_Data[2],InterValue.CAN_Data[3],InterValue.CAN_Data[4],InterValue.CAN_Data[5]);
+                                           }
+                                           catch (Exception e)
+                                           {
+                                               WriteLog.WriteError(e.ToString());
+                                           }
                                         }
                                         break;
                                     case 0x659:
@@ -1050,9 +1059,9 @@ namespace GARRETO
 
                     if(InterValue.CAN_Data[0]%2==1)         //1,3,5,7,.....15
                     {
-                        // Remembers which odd frame arrived last, so the next even frame can tell
-                        // whether tol belongs to it.
-                        Process.basic_data.TT = InterValue.CAN_Data[0];
+                        // Remembers which odd frame of this pack arrived last, so the pack's next
+                        // even frame can tell whether tol belongs to it.
+                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].TT = InterValue.CAN_Data[0];
 
                         // Odd frame n (1, 3, ... 15) carries cells 0-2 of a group of seven cells.
                         // Each value is little-endian, with the higher-numbered byte as the high
@@ -1063,20 +1072,20 @@ namespace GARRETO
                         Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7] = ((InterValue.CAN_Data[2] << 8) | InterValue.CAN_Data[1]);
                         Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7+1] = ((InterValue.CAN_Data[4] << 8) | InterValue.CAN_Data[3]);
                         Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7+2] = ((InterValue.CAN_Data[6] << 8) | InterValue.CAN_Data[5]);
-                        Process.basic_data.tol = InterValue.CAN_Data[7];
+                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].tol = InterValue.CAN_Data[7];
                     }
                
                     else
                     {
                         //第2，4,6,......
-                        if (InterValue.CAN_Data[0] == Process.basic_data.TT + 1)
+                        if (InterValue.CAN_Data[0] == Process.detail_data[(int)InterValue.CAN_Id - 0x601].TT + 1)
                         {
                             // Cell 3 of the group joins this frame's data[1], as the high byte,
                             // with the low byte saved from the odd frame. It is written only when
                             // this frame number is TT+1, for example frame 4 right after frame 3.
-                            // The test compares frame numbers only, not CAN ids, so the pair has
-                            // to arrive back to back.
-                            Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1- InterValue.CAN_Data[0]/2) * 7+3] = ((InterValue.CAN_Data[1] << 8) | Process.basic_data.tol);
+                            // TT and tol are kept per pack, so other packs' frames may come
+                            // between the pair.
+                            Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1- InterValue.CAN_Data[0]/2) * 7+3] = ((InterValue.CAN_Data[1] << 8) | Process.detail_data[(int)InterValue.CAN_Id - 0x601].tol);
                           
                         }
                         // Even frame n (2, 4, ... 16) fills cells 4-6 of the same group. n-1-n/2

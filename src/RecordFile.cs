@@ -114,7 +114,7 @@ namespace GARRETO
                 }
                 Process.recordList[i].Clear();
             }
-            FileStream fs1 = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+            FileStream fs1 = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
             book.Write(fs1);
             fs1.Close();
         }
@@ -132,7 +132,7 @@ namespace GARRETO
             for (int version = 0; version < inData.Count; version++)
                 newRow.CreateCell(version).SetCellValue(inData[version]);
 
-            FileStream fs1 = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+            FileStream fs1 = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
             book.Write(fs1);
             fs1.Close();
         }
@@ -149,7 +149,8 @@ namespace GARRETO
             {
                 return;
             }
-            IWorkbook workbook = new XSSFWorkbook();
+            // The 97-2003 choice, an .xls name, takes that older format.
+            IWorkbook workbook = Path.GetExtension(saveFileDialog.FileName).ToLower() == ".xls" ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
             ISheet sheet = workbook.CreateSheet(sheetName);
 
             IRow rowTitle = sheet.CreateRow(0);

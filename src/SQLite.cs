@@ -6,8 +6,8 @@ using System.Data.SQLite;
 namespace GARRETO
 {
     /// <summary>
-    /// Holds one connection to a file. Each method opens it and closes it again before returning
-    /// normally.
+    /// Holds one connection to a file. Each method opens it and closes it again before returning,
+    /// also when its statement fails.
     /// </summary>
     class SQLite
     {
@@ -65,11 +65,14 @@ namespace GARRETO
                 SQLiteCommand cmdCreateTable = dbConnection.CreateCommand();
                 cmdCreateTable.CommandText = sql;
                 SQLiteDataReader read = cmdCreateTable.ExecuteReader();
+                read.Close();
+                cmdCreateTable.Dispose();
                 dbConnection.Close();
                 return true;
             }
             catch
             {
+                dbConnection.Close();
                 return false;
             }
         }
@@ -77,13 +80,20 @@ namespace GARRETO
         public int IdCheck(string ID)
         {
             dbConnection.Open();
-            SQLiteCommand sqlCmd = dbConnection.CreateCommand();
-            // Counts rows of table 条码 with this ID; a null ID is looked up as an empty string.
-            sqlCmd.CommandText = "select count(*) from 条码 where ID=@ID";
-            sqlCmd.Parameters.AddWithValue("@ID", ID ?? "");
-            sqlCmd.Connection = dbConnection;
-            object count = sqlCmd.ExecuteScalar();
-            dbConnection.Close();
+            object count;
+            try
+            {
+                SQLiteCommand sqlCmd = dbConnection.CreateCommand();
+                // Counts rows of table 条码 with this ID; a null ID is looked up as an empty string.
+                sqlCmd.CommandText = "select count(*) from 条码 where ID=@ID";
+                sqlCmd.Parameters.AddWithValue("@ID", ID ?? "");
+                sqlCmd.Connection = dbConnection;
+                count = sqlCmd.ExecuteScalar();
+            }
+            finally
+            {
+                dbConnection.Close();
+            }
             if (count != null)
                 return Convert.ToInt32(count);
             else
@@ -129,8 +139,14 @@ namespace GARRETO
                 insertSQL.Parameters.AddWithValue("@param"+ i.ToString(), inList[i]);
             }
             insertSQL.Connection = dbConnection;
-            insertSQL.ExecuteNonQuery();
-            dbConnection.Close();
+            try
+            {
+                insertSQL.ExecuteNonQuery();
+            }
+            finally
+            {
+                dbConnection.Close();
+            }
         }
 
         public void InsertID(string ID)
@@ -141,8 +157,14 @@ namespace GARRETO
             insertSQL.CommandText = "INSERT INTO  条码(ID) VALUES(@param1) ";
             insertSQL.Parameters.AddWithValue("@param1", ID);
             insertSQL.Connection = dbConnection;
-            insertSQL.ExecuteNonQuery();
-            dbConnection.Close();
+            try
+            {
+                insertSQL.ExecuteNonQuery();
+            }
+            finally
+            {
+                dbConnection.Close();
+            }
         }
     }
 }

@@ -82,7 +82,7 @@ namespace GARRETO
             for (int i = 0; i < outIP.Length; i++)
                 s.CAN_Data[3 + i] = outIP[i];
             for (int i = 0; i < 7; i++)
-                s.CAN_Data[7] = s.CAN_Data[i];
+                s.CAN_Data[7] += s.CAN_Data[i];
 
             s.CAN_DLC = 8;
             s.CAN_Id = (ushort)0x057;
@@ -102,7 +102,7 @@ namespace GARRETO
             s.CAN_Data[5] = (byte)0;
             s.CAN_Data[6] = (byte)0;
             for (int i = 0; i < 7; i++)
-                s.CAN_Data[7] = s.CAN_Data[i];
+                s.CAN_Data[7] += s.CAN_Data[i];
 
             s.CAN_DLC = 8;
             s.CAN_Id = (ushort)0x058;
@@ -192,7 +192,7 @@ namespace GARRETO
 
                 CAN_Struct s = new CAN_Struct();
                 for (int i = 0; i < 7; i++)
-                    s.CAN_Data[7] = s.CAN_Data[i];
+                    s.CAN_Data[7] += s.CAN_Data[i];
 
                 s.CAN_DLC = 8;
                 s.CAN_Id = (ushort)0x059;

@@ -18,8 +18,10 @@ namespace GARRETO.Tests
                 Tuple<uint, byte[]> request = bus.Receive();
                 Assert.Equal(0x75Bu, request.Item1);
                 Assert.Equal(1, request.Item2[7]);
-                // Cells 1-7 are 3000-3006 mV; cell 4 is split over both frames.
+                // Cells 1-7 are 3000-3006 mV; cell 4 is split over both frames, with another
+                // pack's frame between them.
                 bus.Send(0x601, 1, 0xB8, 0x0B, 0xB9, 0x0B, 0xBA, 0x0B, 0xBB);
+                bus.Send(0x602, 1, 0, 0, 0, 0, 0, 0, 0x11);
                 bus.Send(0x601, 2, 0x0B, 0xBC, 0x0B, 0xBD, 0x0B, 0xBE, 0x0B);
                 bus.Send(0x601, 17, 65, 66, 67, 68, 69, 70, 71);
                 bus.Send(0x101, 1, 3, 2, 0x0F, 0xA0, 0xFF, 0x9C, 55);
@@ -39,6 +41,7 @@ namespace GARRETO.Tests
             }
             Array.Clear(Process.detail_data[0].Vol, 0, 56);
             Array.Clear(Process.detail_data[0].Temp, 0, 21);
+            Array.Clear(Process.detail_data[1].Vol, 0, 56);
         }
     }
 }

@@ -110,9 +110,10 @@ namespace GARRETO.Tests
         [Fact]
         public void MemoryUploadRefusesBadAddresses()
         {
+            GetDataProcess upload;
             using (TestBus bus = new TestBus())
             {
-                GetDataProcess upload = new GetDataProcess(1);
+                upload = new GetDataProcess(1);
                 upload.Show();
                 Control begin = upload.Controls.Find("txtBeginAddress", true)[0];
                 Control end = upload.Controls.Find("txtEndAddress", true)[0];
@@ -126,8 +127,66 @@ namespace GARRETO.Tests
                 get.PerformClick();
                 Assert.Equal("Error", begin.Text);
                 Assert.Null(bus.Receive(300));
+
+                // A read stopped with the button, now Close, gives the bus back to live decoding.
+                begin.Text = "0";
+                end.Text = "100";
+                get.PerformClick();
+                Assert.True(TestBus.PumpUntil(() => bus.Receive(10) != null));
+                get.PerformClick();
+                Assert.True(upload.IsDisposed);
+                Assert.Equal(0, Process_UpData_Task.updata_struct.UpDataStatus);
+                Assert.True(Process_Data_Task.t.IsAlive);
+
+                // So does a read whose page never ends, once it times out.
+                upload = new GetDataProcess(1);
+                upload.Show();
+                upload.Controls.Find("txtBeginAddress", true)[0].Text = "0";
+                upload.Controls.Find("txtEndAddress", true)[0].Text = "100";
+                var texts = TestBus.Answer(() =>
+                {
+                    ((Button)upload.Controls.Find("butGetData", true)[0]).PerformClick();
+                    Assert.True(TestBus.PumpUntil(() => bus.Receive(10) != null));
+                    typeof(GetDataProcess).GetField("liveCount", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(upload, 0);
+                    Assert.True(TestBus.PumpUntil(() => upload.IsDisposed));
+                });
+                Assert.Equal(new[] { "UpLoad timeout,Abort" }, texts);
+                Assert.Equal(0, Process_UpData_Task.updata_struct.UpDataStatus);
+                Assert.True(Process_Data_Task.t.IsAlive);
+
+                // Without its column names the window says so, and no read starts.
+                File.Move("Memory.txt", "Memory.off");
+                try
+                {
+                    upload = new GetDataProcess(1);
+                }
+                finally
+                {
+                    File.Move("Memory.off", "Memory.txt");
+                }
+                upload.Show();
+                Assert.Equal(new[] { "DB File Error" }, Start(upload));
                 upload.Dispose();
             }
+            // With the bus closed no read starts, so the button still reads.
+            upload = new GetDataProcess(1);
+            upload.Show();
+            Assert.Equal(new[] { "Open CAN Device" }, Start(upload));
+            upload.Dispose();
+        }
+
+        /// <summary>
+        /// Asks for addresses 0 to 100 and checks the button did not turn into Close; returns the
+        /// messages shown.
+        /// </summary>
+        static List<string> Start(GetDataProcess upload)
+        {
+            upload.Controls.Find("txtBeginAddress", true)[0].Text = "0";
+            upload.Controls.Find("txtEndAddress", true)[0].Text = "100";
+            Button get = (Button)upload.Controls.Find("butGetData", true)[0];
+            List<string> texts = TestBus.Answer(() => get.PerformClick());
+            Assert.NotEqual("Close", get.Text);
+            return texts;
         }
 
         [Fact]
