@@ -146,7 +146,7 @@ namespace GARRETO
             if (Process.count[number-1] > 0) {--Process.count[number-1];}
             else {ClearDisplay();return;}
             //状态
-            ulong balance = ulong.Parse(Process.test[number-1][50]);
+            ulong balance = ulong.Parse(Process.cluster_data[number-1][50]);
             // Bit i colours balanceList[i] green. For example, a value of 5 (binary 101) lights
             // the first and third labels.
             for (int i = 0; i < 16; i++)
@@ -157,7 +157,7 @@ namespace GARRETO
                     balanceList[i].ForeColor = Color.White;
             }
             // ushort.Parse throws if the stored string is not a number between 0 and 65535.
-            ushort warState = ushort.Parse(Process.test[number - 1][51]);
+            ushort warState = ushort.Parse(Process.cluster_data[number - 1][51]);
             // Bits 0 to 2 of the warning word write "fault" or "normal" into TimeList slots 14 to
             // 16. The loop at the end shows these in WorkTime15 to WorkTime17.
             for(int i = 0; i < 3; i++)
@@ -198,11 +198,11 @@ namespace GARRETO
                 }
             }
             // Slot 17 ends up in WorkTime18.
-            Process.TimeList[number - 1][17] = Process.test[number - 1][54];
+            Process.TimeList[number - 1][17] = Process.cluster_data[number - 1][54];
             //子板状态更新
-            ushort stateL = ushort.Parse(Process.test[number - 1][8]);
-            ushort stateAl = ushort.Parse(Process.test[number - 1][45]);
-            ushort stateWw = ushort.Parse(Process.test[number - 1][46]);
+            ushort stateL = ushort.Parse(Process.cluster_data[number - 1][8]);
+            ushort stateAl = ushort.Parse(Process.cluster_data[number - 1][45]);
+            ushort stateWw = ushort.Parse(Process.cluster_data[number - 1][46]);
             // Each sub-board gets one colour by priority. A set bit in stateL gives red whatever
             // the other words hold, then stateAl gives yellow, then stateWw gives green, otherwise
             // white.

@@ -444,8 +444,8 @@ namespace GARRETO
 
                 Process_CAN_Task.SendCAN(SendCanObj23);
 
-                // temp is reset only after all 25 requests have been passed to SendCAN.
-                temp = 0;
+                // argsShown is reset only after all 25 requests have been passed to SendCAN.
+                argsShown = 0;
             }//if (CANSet.botton_CANOpen_Flag == 0)
         }//private void button_GetArg_Click(object sender, EventArgs e)
 
@@ -489,13 +489,13 @@ namespace GARRETO
                 // Splitting on a single space means two adjacent spaces, or a leading or trailing
                 // space, produce an empty token, and Convert.ToInt32 throws on it. Bytes must be
                 // written as hex separated by exactly one space, e.g. "01 A2 FF".
-                string[] sampleArray = Regex.Split(dataString, " ", RegexOptions.IgnoreCase);
+                string[] byteTexts = Regex.Split(dataString, " ", RegexOptions.IgnoreCase);
                 // Tokens past the eighth are ignored. With fewer than eight tokens, the remaining
                 // data bytes keep whatever the new CAN_Struct holds, yet CAN_DLC is still 8.
-                for (int i = 0; i < sampleArray.Length && i < SendCanObj.CAN_Data.Length; i++)
+                for (int i = 0; i < byteTexts.Length && i < SendCanObj.CAN_Data.Length; i++)
                 {
                     // Each typed hex byte goes into the frame as it is.
-                    SendCanObj.CAN_Data[i] = (byte)(System.Convert.ToInt32(sampleArray[i], 16));
+                    SendCanObj.CAN_Data[i] = (byte)(System.Convert.ToInt32(byteTexts[i], 16));
                 }
 
                 Process_CAN_Task.SendCAN(SendCanObj);
@@ -645,7 +645,7 @@ namespace GARRETO
                 // FormatException, and larger magnitudes throw OverflowException. The key filter
                 // lets '-' in at any position, so text such as "1-2" also reaches this call and
                 // throws here.
-                int a1 = System.Convert.ToInt16(textBox3.Text);
+                int value = System.Convert.ToInt16(textBox3.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 // Write frames go to standard ID 0x760 with byte 0 = 0x59, and byte 1 selects the
                 // item written. This one uses 0xF0 with the value from textBox3.
@@ -654,8 +654,8 @@ namespace GARRETO
                 SendCanObj.CAN_Data[2] = 0x00;
                 // Bytes 3 and 4 carry the value low byte first. A negative value goes out in two's
                 // complement, so -5 gives 0xFB then 0xFF, and 300 (0x12C) gives 0x2C then 0x01.
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -676,13 +676,13 @@ namespace GARRETO
             {
                 // Same layout as button_Vol_Sp1_Click, with item byte 0xF3 and the value from
                 // textBox6.
-                int a1 = System.Convert.ToInt16(textBox6.Text);
+                int value = System.Convert.ToInt16(textBox6.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xF3;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -780,13 +780,13 @@ namespace GARRETO
             {
                 // Same layout as button_Vol_Sp1_Click, with item byte 0xF4 and the value from
                 // textBox5.
-                int a1 = System.Convert.ToInt16(textBox5.Text);
+                int value = System.Convert.ToInt16(textBox5.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xF4;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -807,13 +807,13 @@ namespace GARRETO
             {
                 // Same layout as button_Vol_Sp1_Click, with item byte 0xF5 and the value from
                 // textBox4.
-                int a1 = System.Convert.ToInt16(textBox4.Text);
+                int value = System.Convert.ToInt16(textBox4.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xF5;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -834,13 +834,13 @@ namespace GARRETO
             {
                 // Same layout as button_Vol_Sp1_Click, with item byte 0xF1 and the value from
                 // textBox2.
-                int a1 = System.Convert.ToInt16(textBox2.Text);
+                int value = System.Convert.ToInt16(textBox2.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xF1;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -861,13 +861,13 @@ namespace GARRETO
             {
                 // Same layout as button_Vol_Sp1_Click, with item byte 0xF2 and the value from
                 // textBox1.
-                int a1 = System.Convert.ToInt16(textBox1.Text);
+                int value = System.Convert.ToInt16(textBox1.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xF2;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -953,15 +953,15 @@ namespace GARRETO
                 // byte first, which is why bytes 5 and 6 carry data here instead of zeros.
                 // 305419896 (0x12345678) goes out as 78 56 34 12. Negative or empty text, or a
                 // value above 4294967295, makes UInt32.Parse throw.
-                UInt32 a1 = UInt32.Parse(textBox8.Text.ToString());
+                UInt32 value = UInt32.Parse(textBox8.Text.ToString());
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xFA;
                 SendCanObj.CAN_Data[2] = 0x00;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
-                SendCanObj.CAN_Data[5] = (byte)((a1 & 0xFF0000) >> 16); ;
-                SendCanObj.CAN_Data[6] = (byte)((a1 & 0xFF000000) >> 24);
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[5] = (byte)((value & 0xFF0000) >> 16); ;
+                SendCanObj.CAN_Data[6] = (byte)((value & 0xFF000000) >> 24);
                 SendCanObj.CAN_Data[7] = (byte)number;
                 SendCanObj.CAN_DLC = 8;
                 SendCanObj.CAN_Id = 0x760;
@@ -1049,13 +1049,13 @@ namespace GARRETO
                 // UInt16.Parse accepts only 0..65535; a minus sign, empty text or a larger value
                 // throws. In this pair of writes (0x60 here, 0x61 below) byte 2 is 0x02, whereas
                 // the calibration and serial number writes send 0x00 there.
-                UInt16 a1 = UInt16.Parse(textBox_D_T_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_L_H.Text.ToString());
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x60;
                 SendCanObj.CAN_Data[2] = 0x02;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1076,13 +1076,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x61 and the value from
                 // textBox_D_T_L_L.
-                UInt16 a1 = UInt16.Parse(textBox_D_T_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_L_L.Text.ToString());
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x61;
                 SendCanObj.CAN_Data[2] = 0x02;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1103,13 +1103,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x53 and the value from
                 // textBox_D_T_H_H.
-                UInt16 a1 = UInt16.Parse(textBox_D_T_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_H_H.Text.ToString());
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x53;
                 SendCanObj.CAN_Data[2] = 0x02;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1130,13 +1130,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x54 and the value from
                 // textBox_D_T_H_L.
-                UInt16 a1 = UInt16.Parse(textBox_D_T_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_H_L.Text.ToString());
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x54;
                 SendCanObj.CAN_Data[2] = 0x02;
-                SendCanObj.CAN_Data[3] = (byte)(a1 & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((a1 & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;

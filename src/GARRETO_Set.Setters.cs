@@ -210,7 +210,7 @@ namespace GARRETO
             {
                 // UInt64.Parse rejects negative and non-numeric input by throwing, so nothing is
                 // sent in that case.
-                UInt64 Temp = UInt64.Parse(textBox_TempUse.Text.ToString());
+                UInt64 value = UInt64.Parse(textBox_TempUse.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -218,10 +218,10 @@ namespace GARRETO
                 canSend.CAN_Data[2] = 0x00;
                 // Bytes 3 to 6 hold the low 32 bits, least significant byte first. For 5000000000
                 // (0x12A05F200), this frame carries 00 F2 05 2A.
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00000000000000FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0x000000000000FF00) >> 8);
-                canSend.CAN_Data[5] = (byte)((Temp & 0x0000000000FF0000) >> 16);
-                canSend.CAN_Data[6] = (byte)((Temp & 0x00000000FF000000) >> 24);
+                canSend.CAN_Data[3] = (byte)((value & 0x00000000000000FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0x000000000000FF00) >> 8);
+                canSend.CAN_Data[5] = (byte)((value & 0x0000000000FF0000) >> 16);
+                canSend.CAN_Data[6] = (byte)((value & 0x00000000FF000000) >> 24);
                 canSend.CAN_Data[7] = (byte)number;
                 canSend.CAN_DLC = 8;
                 canSend.CAN_Id = 1888;
@@ -236,10 +236,10 @@ namespace GARRETO
                 canSend1.CAN_Data[2] = 0x00;
                 // Bytes 3 to 6 hold the high 32 bits, least significant byte first. For
                 // 5000000000, this frame carries 01 00 00 00.
-                canSend1.CAN_Data[3] = (byte)((Temp & 0x000000FF00000000) >> 32);
-                canSend1.CAN_Data[4] = (byte)((Temp & 0x0000FF0000000000) >> 40);
-                canSend1.CAN_Data[5] = (byte)((Temp & 0x00FF000000000000) >> 48);
-                canSend1.CAN_Data[6] = (byte)((Temp & 0xFF00000000000000) >> 56);
+                canSend1.CAN_Data[3] = (byte)((value & 0x000000FF00000000) >> 32);
+                canSend1.CAN_Data[4] = (byte)((value & 0x0000FF0000000000) >> 40);
+                canSend1.CAN_Data[5] = (byte)((value & 0x00FF000000000000) >> 48);
+                canSend1.CAN_Data[6] = (byte)((value & 0xFF00000000000000) >> 56);
                 canSend1.CAN_Data[7] = (byte)number;
                 canSend1.CAN_DLC = 8;
                 canSend1.CAN_Id = 1888;
@@ -263,16 +263,16 @@ namespace GARRETO
             {
                 // Any value from 0 to UInt64.MaxValue is accepted. Bad text throws before the
                 // first frame, so a half value is never sent.
-                UInt64 Temp = UInt64.Parse(textBox_Vol.Text.ToString());
+                UInt64 value = UInt64.Parse(textBox_Vol.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x00;
                 canSend.CAN_Data[2] = 0x06;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00000000000000FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0x000000000000FF00) >> 8);
-                canSend.CAN_Data[5] = (byte)((Temp & 0x0000000000FF0000) >> 16);
-                canSend.CAN_Data[6] = (byte)((Temp & 0x00000000FF000000) >> 24);
+                canSend.CAN_Data[3] = (byte)((value & 0x00000000000000FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0x000000000000FF00) >> 8);
+                canSend.CAN_Data[5] = (byte)((value & 0x0000000000FF0000) >> 16);
+                canSend.CAN_Data[6] = (byte)((value & 0x00000000FF000000) >> 24);
                 canSend.CAN_Data[7] = (byte)number;
                 canSend.CAN_DLC = 8;
                 canSend.CAN_Id = 1888;
@@ -284,10 +284,10 @@ namespace GARRETO
                 canSend1.CAN_Data[0] = 0x59;
                 canSend1.CAN_Data[1] = 0x00;
                 canSend1.CAN_Data[2] = 0x06;
-                canSend1.CAN_Data[3] = (byte)((Temp & 0x000000FF00000000) >> 32);
-                canSend1.CAN_Data[4] = (byte)((Temp & 0x0000FF0000000000) >> 40);
-                canSend1.CAN_Data[5] = (byte)((Temp & 0x00FF000000000000) >> 48);
-                canSend1.CAN_Data[6] = (byte)((Temp & 0xFF00000000000000) >> 56);
+                canSend1.CAN_Data[3] = (byte)((value & 0x000000FF00000000) >> 32);
+                canSend1.CAN_Data[4] = (byte)((value & 0x0000FF0000000000) >> 40);
+                canSend1.CAN_Data[5] = (byte)((value & 0x00FF000000000000) >> 48);
+                canSend1.CAN_Data[6] = (byte)((value & 0xFF00000000000000) >> 56);
                 canSend1.CAN_Data[7] = (byte)number;
                 canSend1.CAN_DLC = 8;
                 canSend1.CAN_Id = 1888;
@@ -387,15 +387,15 @@ namespace GARRETO
             else
             {
                 // UInt16.Parse accepts 0 to 65535. Anything else throws, and no frame is sent.
-                UInt16 Temp = UInt16.Parse(textBox_SV_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_L_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x10;
                 canSend.CAN_Data[2] = 0x02;
                 // Low byte first. For 1000 (0x03E8), byte 3 is 0xE8 and byte 4 is 0x03.
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 // Bytes 5 and 6 are zero padding, so the frame stays 8 bytes long.
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
@@ -419,14 +419,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_SV_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_L_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x11;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -449,14 +449,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_TV_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_L_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x12;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -478,14 +478,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_TV_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_L_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x13;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -508,14 +508,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_D_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_H_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x14;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -537,14 +537,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_D_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_H_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x15;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -566,14 +566,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_SV_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_H_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x20;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -596,14 +596,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_SV_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_H_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x21;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -626,14 +626,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_TV_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_H_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x22;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -655,14 +655,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_TV_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_H_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x23;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -684,14 +684,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_H_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x24;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -713,14 +713,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_H_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x25;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -743,14 +743,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_T_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_L_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x30;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -773,14 +773,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_T_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_L_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x31;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -803,14 +803,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_T_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_H_H.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x32;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -833,14 +833,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_C_T_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_H_L.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x33;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -864,14 +864,14 @@ namespace GARRETO
             }
             else
             {
-                UInt16 Temp = UInt16.Parse(textBox_AH.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_AH.Text.ToString());
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
                 canSend.CAN_Data[1] = 0x40;
                 canSend.CAN_Data[2] = 0x02;
-                canSend.CAN_Data[3] = (byte)((Temp & 0x00FF) >> 0);
-                canSend.CAN_Data[4] = (byte)((Temp & 0xFF00) >> 8);
+                canSend.CAN_Data[3] = (byte)((value & 0x00FF) >> 0);
+                canSend.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 canSend.CAN_Data[5] = 0x00;
                 canSend.CAN_Data[6] = 0x00;
                 canSend.CAN_Data[7] = (byte)number;
@@ -1199,9 +1199,9 @@ namespace GARRETO
                     Process_CAN_Task.SendCAN(canSend20);
 
                 }
-                // Reached only after all requests are queued. When the channel is closed, temp
+                // Reached only after all requests are queued. When the channel is closed, argsShown
                 // keeps its previous value.
-                temp = 0;
+                argsShown = 0;
             }
         }
     }

@@ -183,8 +183,8 @@ namespace GARRETO
         private Button butModbus;
         private ComboBox comboBoxModbus;
         private IContainer components = null;
-        int temp = 1;
-        Thread t = null;
+        int argsShown = 1;
+        Thread displayThread = null;
         bool isInit = false;
         int number = 1;
         public GARRETO_Set(int number)
@@ -196,8 +196,8 @@ namespace GARRETO
         private void GARRETO_Set_Load(object sender, EventArgs e)
         {
             buttonList = new List<CCWin.SkinControl.SkinButton>();
-            t = new Thread(GARRETO_Set_Display);
-            t.Start();
+            displayThread = new Thread(GARRETO_Set_Display);
+            displayThread.Start();
             comboBox_FrameIDE.SelectedIndex = 0;
             try
             {
@@ -301,15 +301,15 @@ namespace GARRETO
                 CANSet.canSet.Drivestate8 = 0;
             if (button_Drive8.Text == "Make")
                 CANSet.canSet.Drivestate8 = 1;
-            t.Abort();
+            displayThread.Abort();
             // The display thread may have ended while it held the settings data.
-            t.Join();
+            displayThread.Join();
             Process.set_data.UseFlag = 0;    //说明数据可以读取 
         }
 
         private void GARRETO_Set_Display()
         {
-            int td = 0;
+            int fillPasses = 0;
             while (true)
             {
                 Thread.Sleep(100);
@@ -326,13 +326,13 @@ namespace GARRETO
                     Process.set_data.UseFlag = 0;    //说明数据可以读取 
                 }
 
-                if (temp == 0 && Process.set_data.UseFlag == 0)
+                if (argsShown == 0 && Process.set_data.UseFlag == 0)
                 {
-                    td++;
-                    if (td > 10)
+                    fillPasses++;
+                    if (fillPasses > 10)
                     {
-                        temp = 1;
-                        td = 0;
+                        argsShown = 1;
+                        fillPasses = 0;
                     }
                     Process.set_data.UseFlag = 1;    //说明数据正在使用          
                     if (textBox_AH.InvokeRequired)

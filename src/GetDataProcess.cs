@@ -67,10 +67,10 @@ namespace GARRETO
             {
                 // Each line of Memory.txt names one output column, so the line count sets the row
                 // width.
-                string[] nc = File.ReadAllLines("Memory.txt");
-                for (int i = 0; i < nc.Length; i++)
+                string[] lines = File.ReadAllLines("Memory.txt");
+                for (int i = 0; i < lines.Length; i++)
                 {
-                    this.nameCol.Add(nc[i]);
+                    this.nameCol.Add(lines[i]);
                 }
                 // The rows go to Record\Memory\<hour>.xlsx, one sheet per unit.
                 Process.memory = new RecordFile(nameCol, "Memory");
@@ -190,26 +190,26 @@ namespace GARRETO
                 case State.BEGIN:
                     if (indexPage < totalPage)
                     {
-                        byte[] arrayB = BitConverter.GetBytes(PageSize);
-                        byte[] arrayA = BitConverter.GetBytes(beginA + (PageSize * indexPage));
-                        CAN_Struct canData3 = new CAN_Struct();
+                        byte[] lengthBytes = BitConverter.GetBytes(PageSize);
+                        byte[] addressBytes = BitConverter.GetBytes(beginA + (PageSize * indexPage));
+                        CAN_Struct request = new CAN_Struct();
                         // The address goes out most significant byte first, because BitConverter
                         // gives low byte first on Windows. Address 0x1400 is sent as 00 00 14 00,
                         // followed by the length 1024 as 00 00 04 00.
-                        canData3.CAN_Data[0] = arrayA[3];
-                        canData3.CAN_Data[1] = arrayA[2];
-                        canData3.CAN_Data[2] = arrayA[1];
-                        canData3.CAN_Data[3] = arrayA[0];
-                        canData3.CAN_Data[4] = arrayB[3];
-                        canData3.CAN_Data[5] = arrayB[2];
-                        canData3.CAN_Data[6] = arrayB[1];
-                        canData3.CAN_Data[7] = arrayB[0];
-                        canData3.CAN_DLC = 0x08;
+                        request.CAN_Data[0] = addressBytes[3];
+                        request.CAN_Data[1] = addressBytes[2];
+                        request.CAN_Data[2] = addressBytes[1];
+                        request.CAN_Data[3] = addressBytes[0];
+                        request.CAN_Data[4] = lengthBytes[3];
+                        request.CAN_Data[5] = lengthBytes[2];
+                        request.CAN_Data[6] = lengthBytes[1];
+                        request.CAN_Data[7] = lengthBytes[0];
+                        request.CAN_DLC = 0x08;
                         // Requests go out on 0x7B0 + number, and replies are accepted only on
                         // 0x6B0 + number.
-                        canData3.CAN_Id = (ushort)(0x7B0 + number);
-                        canData3.CAN_IDE = 0x00;
-                        Process_CAN_Task.SendCAN(canData3);
+                        request.CAN_Id = (ushort)(0x7B0 + number);
+                        request.CAN_IDE = 0x00;
+                        Process_CAN_Task.SendCAN(request);
                         indexPage++;
                         liveCount = MaxTimer;
                         // The buffer is cleared before each request so that bytes from the
@@ -223,21 +223,21 @@ namespace GARRETO
                         // most once. After it, indexPage is past totalPage and the read finishes.
                         if (((endA - beginA) % PageSize) != 0 && indexPage == totalPage)
                         {
-                            byte[] arrayB = BitConverter.GetBytes((endA - beginA) % PageSize);
-                            byte[] arrayA = BitConverter.GetBytes((indexPage * PageSize) + beginA);
-                            CAN_Struct canData3 = new CAN_Struct();
-                            canData3.CAN_Data[0] = arrayA[3];
-                            canData3.CAN_Data[1] = arrayA[2];
-                            canData3.CAN_Data[2] = arrayA[1];
-                            canData3.CAN_Data[3] = arrayA[0];
-                            canData3.CAN_Data[4] = arrayB[3];
-                            canData3.CAN_Data[5] = arrayB[2];
-                            canData3.CAN_Data[6] = arrayB[1];
-                            canData3.CAN_Data[7] = arrayB[0];
-                            canData3.CAN_DLC = 0x08;
-                            canData3.CAN_Id = (ushort)(0x7B0 + number);
-                            canData3.CAN_IDE = 0x00;
-                            Process_CAN_Task.SendCAN(canData3);
+                            byte[] lengthBytes = BitConverter.GetBytes((endA - beginA) % PageSize);
+                            byte[] addressBytes = BitConverter.GetBytes((indexPage * PageSize) + beginA);
+                            CAN_Struct request = new CAN_Struct();
+                            request.CAN_Data[0] = addressBytes[3];
+                            request.CAN_Data[1] = addressBytes[2];
+                            request.CAN_Data[2] = addressBytes[1];
+                            request.CAN_Data[3] = addressBytes[0];
+                            request.CAN_Data[4] = lengthBytes[3];
+                            request.CAN_Data[5] = lengthBytes[2];
+                            request.CAN_Data[6] = lengthBytes[1];
+                            request.CAN_Data[7] = lengthBytes[0];
+                            request.CAN_DLC = 0x08;
+                            request.CAN_Id = (ushort)(0x7B0 + number);
+                            request.CAN_IDE = 0x00;
+                            Process_CAN_Task.SendCAN(request);
                             liveCount = MaxTimer;
                             indexPage++;
                             ClearBuffer();
@@ -291,7 +291,7 @@ namespace GARRETO
         void Record()
         {
             int index;
-            int index1, index2, index3, index4, index5, index6;
+            int year, month, day, hour, minute, second;
             DateTime dataTime;
             List<string> recCol = new List<string>();
             PacketNOVA packetNOVA = new PacketNOVA();
@@ -300,15 +300,15 @@ namespace GARRETO
             {
                 recCol.Clear();
                 recCol.Add(number.ToString());
-                index1 = packetNOVA.PacketList[j].ChatData[0] + 2000;
-                index2 = packetNOVA.PacketList[j].ChatData[1];
-                index3 = packetNOVA.PacketList[j].ChatData[2];
-                index4 = packetNOVA.PacketList[j].ChatData[3];
-                index5 = packetNOVA.PacketList[j].ChatData[4];
-                index6 = packetNOVA.PacketList[j].ChatData[5];
+                year = packetNOVA.PacketList[j].ChatData[0] + 2000;
+                month = packetNOVA.PacketList[j].ChatData[1];
+                day = packetNOVA.PacketList[j].ChatData[2];
+                hour = packetNOVA.PacketList[j].ChatData[3];
+                minute = packetNOVA.PacketList[j].ChatData[4];
+                second = packetNOVA.PacketList[j].ChatData[5];
                 // Bytes 0..5 are year after 2000, month, day, hour, minute and second. The
                 // millisecond is fixed at 1.
-                dataTime = new DateTime(index1, index2, index3, index4, index5, index6, 1);
+                dataTime = new DateTime(year, month, day, hour, minute, second, 1);
                 recCol.Add(dataTime.ToString("d"));
                 recCol.Add(dataTime.ToString("T"));
                 byte[] array1 = new byte[2];

@@ -61,7 +61,7 @@ namespace GARRETO
         private System.Windows.Forms.Timer myTimer = new System.Windows.Forms.Timer();
         /// <summary>
         /// Index i holds the tile for cluster i+1. UpdateDisplay indexes this list with the same i
-        /// as Process.test and Process.count.
+        /// as Process.cluster_data and Process.count.
         /// </summary>
         public List<Info> infoList = new List<Info>();
 
@@ -182,10 +182,10 @@ namespace GARRETO
         }
         private void UpdateDisplay()
         {
-            // The loop is bounded by Process.test, not by infoList. Process.test must never hold
+            // The loop is bounded by Process.cluster_data, not by infoList. Process.cluster_data must never hold
             // more rows than there are tiles (40) or than Process.count has entries, or the
             // indexing below throws inside the timer tick.
-            for (int i = 0; i < Process.test.Count; i++)
+            for (int i = 0; i < Process.cluster_data.Count; i++)
             {
                 // Process.count[i] works as a per-cluster countdown: each tick spends one, and the
                 // tile stays live only while something refills it. With a count of 3 the tile
@@ -204,53 +204,53 @@ namespace GARRETO
                     continue;
                 }
                 // Fields are picked by fixed position in the row, not in order. The highest index
-                // read is 53, so every row in Process.test needs at least 54 entries.
-                infoList[i].txtPACKID = Process.test[i][49];
-                infoList[i].txt并机个数 = Process.test[i][1];
-                infoList[i].txt当前簇总电压 = Process.test[i][2];
-                infoList[i].txt当前簇总电流 = Process.test[i][3];
-                infoList[i].txtSOC = Process.test[i][4];
-                infoList[i].txt充电继电器状态 = Process.test[i][5];
-                infoList[i].txt放电继电器状态 = Process.test[i][6];
-                infoList[i].txt预充继电器状态 = Process.test[i][7];
-                infoList[i].txt当前可并机电压 = Process.test[i][24];
-                infoList[i].txt初始可并机个数 = Process.test[i][25];
-                infoList[i].txt并机状态 = Process.test[i][26];
-                infoList[i].txt绝缘阻值 = Process.test[i][43];
-                infoList[i].txt预充电压 = Process.test[i][42];
-                infoList[i].txt最大单体电压 = Process.test[i][32];
-                infoList[i].txt最大单体电压位置 = Process.test[i][33];
-                infoList[i].txt最小单体电压 = Process.test[i][34];
-                infoList[i].txt最小单体电压位置 = Process.test[i][35];
-                infoList[i].txt最大单体温度 = Process.test[i][37];
-                infoList[i].txt最大温度位置 = Process.test[i][39];
-                infoList[i].txt最小单体温度 = Process.test[i][38];
-                infoList[i].txt最小温度位置 = Process.test[i][40];
-                infoList[i].txt软件版本号 = Process.test[i][47];
-                infoList[i].txt硬件版本号 = Process.test[i][48];
+                // read is 53, so every row in Process.cluster_data needs at least 54 entries.
+                infoList[i].txtPACKID = Process.cluster_data[i][49];
+                infoList[i].txt并机个数 = Process.cluster_data[i][1];
+                infoList[i].txt当前簇总电压 = Process.cluster_data[i][2];
+                infoList[i].txt当前簇总电流 = Process.cluster_data[i][3];
+                infoList[i].txtSOC = Process.cluster_data[i][4];
+                infoList[i].txt充电继电器状态 = Process.cluster_data[i][5];
+                infoList[i].txt放电继电器状态 = Process.cluster_data[i][6];
+                infoList[i].txt预充继电器状态 = Process.cluster_data[i][7];
+                infoList[i].txt当前可并机电压 = Process.cluster_data[i][24];
+                infoList[i].txt初始可并机个数 = Process.cluster_data[i][25];
+                infoList[i].txt并机状态 = Process.cluster_data[i][26];
+                infoList[i].txt绝缘阻值 = Process.cluster_data[i][43];
+                infoList[i].txt预充电压 = Process.cluster_data[i][42];
+                infoList[i].txt最大单体电压 = Process.cluster_data[i][32];
+                infoList[i].txt最大单体电压位置 = Process.cluster_data[i][33];
+                infoList[i].txt最小单体电压 = Process.cluster_data[i][34];
+                infoList[i].txt最小单体电压位置 = Process.cluster_data[i][35];
+                infoList[i].txt最大单体温度 = Process.cluster_data[i][37];
+                infoList[i].txt最大温度位置 = Process.cluster_data[i][39];
+                infoList[i].txt最小单体温度 = Process.cluster_data[i][38];
+                infoList[i].txt最小温度位置 = Process.cluster_data[i][40];
+                infoList[i].txt软件版本号 = Process.cluster_data[i][47];
+                infoList[i].txt硬件版本号 = Process.cluster_data[i][48];
                 // Alarm priority is field 8, then 45, then 46. The first one that is not exactly
                 // the string "0" decides the code shown, so text such as "00" counts as an active
                 // alarm.
-                if (Process.test[i][8] != "0")
+                if (Process.cluster_data[i][8] != "0")
                     infoList[i].txt报警状态 = "1";
                 else
-                    if (Process.test[i][45] != "0")
+                    if (Process.cluster_data[i][45] != "0")
                         infoList[i].txt报警状态 = "2";
                     else
-                        if (Process.test[i][46] != "0")
+                        if (Process.cluster_data[i][46] != "0")
                             infoList[i].txt报警状态 = "3";
                         else
                             infoList[i].txt报警状态 = "Normal";
-                infoList[i].txt循环次数 = Process.test[i][29];
-                infoList[i].txt均衡电压 = Process.test[i][44];
-                infoList[i].txt累积放电容量 = Process.test[i][41];
+                infoList[i].txt循环次数 = Process.cluster_data[i][29];
+                infoList[i].txt均衡电压 = Process.cluster_data[i][44];
+                infoList[i].txt累积放电容量 = Process.cluster_data[i][41];
                 // Three fields are joined into one label. Values "5", "2" and "7" at positions 30,
                 // 52 and 53 show as "C=5 M=2 W=7".
-                infoList[i].txtUPS厂家 = "C=" + Process.test[i][30] + " M=" + Process.test[i][52] + " W=" + Process.test[i][53];
+                infoList[i].txtUPS厂家 = "C=" + Process.cluster_data[i][30] + " M=" + Process.cluster_data[i][52] + " W=" + Process.cluster_data[i][53];
                 infoList[i].txt编号 = (i + 1).ToString("D2");
                 // Only the exact string "1" in field 31 turns the header green; any other value,
                 // including "01", gives white.
-                if (Process.test[i][31] == "1")
+                if (Process.cluster_data[i][31] == "1")
                     infoList[i].基础信息.BackColor = Color.Green;
                 else
                     infoList[i].基础信息.BackColor = Color.White;
@@ -1345,20 +1345,18 @@ namespace GARRETO
 
         private void cAN连接ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-                CANSet Set = new CANSet();
-                DialogResult dr;
-                Set.StartPosition = FormStartPosition.CenterScreen;
-                dr = Set.ShowDialog();
+                CANSet Child = new CANSet();
+                Child.StartPosition = FormStartPosition.CenterScreen;
+                Child.ShowDialog();
             
         }
 
         private void wIFI连接ToolStripMenuItem_Click(object sender, EventArgs e)
         {
         //wifi连接
-            SetWIFI Set = new SetWIFI();
-            DialogResult dr;
-            Set.StartPosition = FormStartPosition.CenterScreen;
-            dr = Set.ShowDialog();
+            SetWIFI Child = new SetWIFI();
+            Child.StartPosition = FormStartPosition.CenterScreen;
+            Child.ShowDialog();
         }
 
         private void 系统测试ToolStripMenuItem_Click(object sender, EventArgs e)

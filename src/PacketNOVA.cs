@@ -73,13 +73,13 @@ namespace GARRETO
                     buffer.RemoveAt(0);
                     continue;    //如果不是帧头, 则从缓冲区去掉当前错误数据，然后继续进行回圈
                 }
-                byte[] byData = new byte[2];
-                byData[0] = buffer[3];
-                byData[1] = buffer[2];
+                byte[] lengthBytes = new byte[2];
+                lengthBytes[0] = buffer[3];
+                lengthBytes[1] = buffer[2];
                 // The length field is big-endian on the wire, so its two bytes are swapped before
                 // BitConverter reads them in the machine's little-endian order; bytes 00 05 give
                 // nLen 5.
-                int nLen = (int)BitConverter.ToUInt16(byData, 0);//包长度
+                int nLen = BitConverter.ToUInt16(lengthBytes, 0);//包长度
                 // An incomplete frame stays in the buffer so the next call can finish it once more
                 // bytes arrive.
                 if (buffer.Count < (nLen + fixLength)) return;//等装更多的数据
@@ -98,12 +98,12 @@ namespace GARRETO
                     ushort usCheckSum = CheckSUM((buffer.GetRange(4, nLen).ToArray()));
                     if ((byte)usCheckSum == buffer[nLen + 4])    //帧越检查通过
                     {
-                        byte[] suitBuffer = new byte[nLen];    //剔除后得到数据
-                        this.ChatLength = suitBuffer.Length;
-                        buffer.CopyTo(4, suitBuffer, 0, nLen);    // 将有效的信息copy到buffer
+                        byte[] payload = new byte[nLen];    //剔除后得到数据
+                        this.ChatLength = payload.Length;
+                        buffer.CopyTo(4, payload, 0, nLen);    // 将有效的信息copy到buffer
                         buffer.RemoveRange(0, nLen + fixLength);    //移除缓冲区中已经处理过的数据，以便进行下一次处理
-                        ChatCommandIdentifier = (CommandIdentifier)CommandIdentifier.Run;
-                        this.ChatData = suitBuffer;
+                        ChatCommandIdentifier = CommandIdentifier.Run;
+                        this.ChatData = payload;
                         // This needs PacketList, which only the parameterless constructor creates.
                         PacketList.Add(new PacketNOVA(ChatCommandIdentifier, ChatData));
                     }

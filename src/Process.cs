@@ -12,7 +12,7 @@ namespace GARRETO
         /// <summary>
         /// The decoded text of each cluster's 0x101+n-1 frames, 55 columns.
         /// </summary>
-        public static List<List<string>> test = new List<List<string>>();
+        public static List<List<string>> cluster_data = new List<List<string>>();
         /// <summary>
         /// Per cluster, how many more display ticks its data stays live.
         /// </summary>
@@ -48,10 +48,10 @@ namespace GARRETO
         {
             for (int i = 0; i < 40; i++)
             {
-                test.Add(new List<string>());
+                cluster_data.Add(new List<string>());
                 for (int j = 0; j < 55; j++)
                 {
-                    test[i].Add("0");
+                    cluster_data[i].Add("0");
                 }
                 TimeList.Add(new List<string>());
                 for (int j = 0; j < 18; j++)

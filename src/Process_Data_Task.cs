@@ -28,7 +28,7 @@ namespace GARRETO
         private static void Process_Data()
         {
             // Holds the frame currently being decoded; it is replaced by each call to RecCAN.
-            CAN_Struct InterValue = new CAN_Struct();
+            CAN_Struct frame = new CAN_Struct();
             while (true)
             {
                 // A nonzero UpDataStatus ends this worker. It is checked once per pass and again
@@ -52,7 +52,7 @@ namespace GARRETO
                         // goes to 1. Only Process_BasicData_Empty sets timeout back to 0.
                         Process.basic_data.TimeoutNum = 0;
                         Process.basic_data.timeout = 1;
-                        InterValue = Process_CAN_Task.RecCAN();
+                        frame = Process_CAN_Task.RecCAN();
                         
 
                          // The frame just read is not decoded once an update has started.
@@ -66,32 +66,32 @@ namespace GARRETO
                         }
 
 
-                        switch (InterValue.CAN_Id)
+                        switch (frame.CAN_Id)
                         {
                             case 0x065:
                                 {
                                     // Only a status byte of exactly 1 sets the flag; any other
                                     // value clears it. The same rule applies to 0x066-0x068.
-                                    if (InterValue.CAN_Data[1] == 1)
-                                        Process.set_data.WIFIName = 1;
+                                    if (frame.CAN_Data[1] == 1)
+                                        Process.set_data.WIFINameSet = 1;
                                     else
-                                        Process.set_data.WIFIName = 0;
+                                        Process.set_data.WIFINameSet = 0;
                                 }
                                 break;
 
                             case 0x066:
                                 {
-                                    if (InterValue.CAN_Data[1] == 1)
-                                        Process.set_data.WIFIPassword = 1;
+                                    if (frame.CAN_Data[1] == 1)
+                                        Process.set_data.WIFIPasswordSet = 1;
                                     else
-                                        Process.set_data.WIFIPassword = 0;
+                                        Process.set_data.WIFIPasswordSet = 0;
                                 }
                                 break;
 
 
                             case 0x067:
                                 {
-                                    if (InterValue.CAN_Data[1] == 1)
+                                    if (frame.CAN_Data[1] == 1)
                                         Process.set_data.IPSet = 1;
                                     else
                                         Process.set_data.IPSet = 0;
@@ -100,7 +100,7 @@ namespace GARRETO
 
                             case 0x068:
                                 {
-                                    if (InterValue.CAN_Data[1] == 1)
+                                    if (frame.CAN_Data[1] == 1)
                                         Process.set_data.PortSet = 1;
                                     else
                                         Process.set_data.PortSet = 0;
@@ -115,7 +115,7 @@ namespace GARRETO
                                 {
                                     // data[0] picks the target: 1 is the Wi-Fi name, 2 is the
                                     // password. Other values are ignored.
-                                    switch (InterValue.CAN_Data[0])
+                                    switch (frame.CAN_Data[0])
                                     {
                                         case 0x01:
                                             {
@@ -128,7 +128,7 @@ namespace GARRETO
                                                             // past the end of the array raises an exception,
                                                             // which is logged, and the chunk is dropped.
                                                             for (int i = 0; i < 4; i++)
-                                                                Process.set_data.WIFINameArray[InterValue.CAN_Data[2]+i] = InterValue.CAN_Data[3 + i];
+                                                                Process.set_data.WIFINameArray[frame.CAN_Data[2]+i] = frame.CAN_Data[3 + i];
 
                                                             // More than four bytes left means more chunks
                                                             // follow. Otherwise this is the last chunk, so the
@@ -137,7 +137,7 @@ namespace GARRETO
                                                             // and 4 leave 10 and 6, and the chunk at 8 leaves 2
                                                             // and finishes. The string is decoded from the whole
                                                             // array, not only the first data[1] bytes.
-                                                            if ((InterValue.CAN_Data[1] - InterValue.CAN_Data[2]) > 4)
+                                                            if ((frame.CAN_Data[1] - frame.CAN_Data[2]) > 4)
                                                             {
                                                             }
                                                             else
@@ -163,9 +163,9 @@ namespace GARRETO
                                                         // offset data[2], finished when data[1] - data[2] is
                                                         // 4 or less.
                                                         for (int i = 0; i < 4; i++)
-                                                                Process.set_data.WIFIPasswordArray[InterValue.CAN_Data[2] + i] = InterValue.CAN_Data[3 + i];
+                                                                Process.set_data.WIFIPasswordArray[frame.CAN_Data[2] + i] = frame.CAN_Data[3 + i];
 
-                                                            if ((InterValue.CAN_Data[1]-InterValue.CAN_Data[2]) > 4)
+                                                            if ((frame.CAN_Data[1]-frame.CAN_Data[2]) > 4)
                                                             {
                                                             }
                                                             else
@@ -192,7 +192,7 @@ namespace GARRETO
                                             byte[] buffer = new byte[2];
                                             try
                                                  {
-                                                        switch (InterValue.CAN_Data[0])
+                                                        switch (frame.CAN_Data[0])
                                                         {
                                                             // Sub-frames 1-5 each carry three 16-bit counters
                                                             // into slots 3(k-1) .. 3(k-1)+2. Sub-frame 5 carries
@@ -201,8 +201,8 @@ namespace GARRETO
                                                             // TimeList.
                                                             case 0x01:
                                                                 {
-                                                                    buffer[0] = InterValue.CAN_Data[2];
-                                                                    buffer[1] = InterValue.CAN_Data[1];
+                                                                    buffer[0] = frame.CAN_Data[2];
+                                                                    buffer[1] = frame.CAN_Data[1];
                                                                     // Record number data[7] is 1-based, so 0 gives index
                                                                     // -1; that exception is logged and the frame
                                                                     // dropped. Each value is big-endian, with data[1]
@@ -210,80 +210,80 @@ namespace GARRETO
                                                                     // buffer because BitConverter reads the machine's
                                                                     // little-endian order. For example, 0x01 0x2C gives
                                                                     // 300.
-                                                                    Process.WorkTime[InterValue.CAN_Data[7] - 1].time[0] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][0] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[0].ToString();
-                                                                    buffer[0] = InterValue.CAN_Data[4];
-                                                                    buffer[1] = InterValue.CAN_Data[3];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[1] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][1] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[1].ToString();
-                                                                     buffer[0] = InterValue.CAN_Data[6];
-                                                                    buffer[1] = InterValue.CAN_Data[5];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[2] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][2] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[2].ToString();
+                                                                    Process.WorkTime[frame.CAN_Data[7] - 1].time[0] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][0] = Process.WorkTime[frame.CAN_Data[7] - 1].time[0].ToString();
+                                                                    buffer[0] = frame.CAN_Data[4];
+                                                                    buffer[1] = frame.CAN_Data[3];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[1] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][1] = Process.WorkTime[frame.CAN_Data[7] - 1].time[1].ToString();
+                                                                     buffer[0] = frame.CAN_Data[6];
+                                                                    buffer[1] = frame.CAN_Data[5];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[2] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][2] = Process.WorkTime[frame.CAN_Data[7] - 1].time[2].ToString();
 
                                                             }
                                                             break;
                                                             case 0x02:
                                                                 {
-                                                                    buffer[0] = InterValue.CAN_Data[2];
-                                                                    buffer[1] = InterValue.CAN_Data[1];
-                                                                    Process.WorkTime[InterValue.CAN_Data[7] - 1].time[3] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][3] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[3].ToString();
-                                                                 buffer[0] = InterValue.CAN_Data[4];
-                                                                    buffer[1] = InterValue.CAN_Data[3];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[4] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][4] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[4].ToString();
-                                                                      buffer[0] = InterValue.CAN_Data[6];
-                                                                    buffer[1] = InterValue.CAN_Data[5];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[5] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][5] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[5].ToString();
+                                                                    buffer[0] = frame.CAN_Data[2];
+                                                                    buffer[1] = frame.CAN_Data[1];
+                                                                    Process.WorkTime[frame.CAN_Data[7] - 1].time[3] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][3] = Process.WorkTime[frame.CAN_Data[7] - 1].time[3].ToString();
+                                                                 buffer[0] = frame.CAN_Data[4];
+                                                                    buffer[1] = frame.CAN_Data[3];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[4] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][4] = Process.WorkTime[frame.CAN_Data[7] - 1].time[4].ToString();
+                                                                      buffer[0] = frame.CAN_Data[6];
+                                                                    buffer[1] = frame.CAN_Data[5];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[5] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][5] = Process.WorkTime[frame.CAN_Data[7] - 1].time[5].ToString();
                                                             }
                                                             break;
                                                             case 0x03:
                                                                 {
-                                                                    buffer[0] = InterValue.CAN_Data[2];
-                                                                    buffer[1] = InterValue.CAN_Data[1];
-                                                                    Process.WorkTime[InterValue.CAN_Data[7] - 1].time[6] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][6] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[6].ToString();
-                                                                     buffer[0] = InterValue.CAN_Data[4];
-                                                                    buffer[1] = InterValue.CAN_Data[3];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[7] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][7] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[7].ToString();
-                                                                     buffer[0] = InterValue.CAN_Data[6];
-                                                                    buffer[1] = InterValue.CAN_Data[5];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[8] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][8] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[8].ToString();
+                                                                    buffer[0] = frame.CAN_Data[2];
+                                                                    buffer[1] = frame.CAN_Data[1];
+                                                                    Process.WorkTime[frame.CAN_Data[7] - 1].time[6] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][6] = Process.WorkTime[frame.CAN_Data[7] - 1].time[6].ToString();
+                                                                     buffer[0] = frame.CAN_Data[4];
+                                                                    buffer[1] = frame.CAN_Data[3];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[7] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][7] = Process.WorkTime[frame.CAN_Data[7] - 1].time[7].ToString();
+                                                                     buffer[0] = frame.CAN_Data[6];
+                                                                    buffer[1] = frame.CAN_Data[5];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[8] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][8] = Process.WorkTime[frame.CAN_Data[7] - 1].time[8].ToString();
 
                                                             }
                                                             break;
                                                             case 0x04:
                                                                 {
-                                                                    buffer[0] = InterValue.CAN_Data[2];
-                                                                    buffer[1] = InterValue.CAN_Data[1];
-                                                                    Process.WorkTime[InterValue.CAN_Data[7] - 1].time[9] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][9] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[9].ToString();
-                                                                    buffer[0] = InterValue.CAN_Data[4];
-                                                                    buffer[1] = InterValue.CAN_Data[3];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[10] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][10] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[10].ToString();
-                                                                     buffer[0] = InterValue.CAN_Data[6];
-                                                                    buffer[1] = InterValue.CAN_Data[5];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[11] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][11] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[11].ToString();
+                                                                    buffer[0] = frame.CAN_Data[2];
+                                                                    buffer[1] = frame.CAN_Data[1];
+                                                                    Process.WorkTime[frame.CAN_Data[7] - 1].time[9] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][9] = Process.WorkTime[frame.CAN_Data[7] - 1].time[9].ToString();
+                                                                    buffer[0] = frame.CAN_Data[4];
+                                                                    buffer[1] = frame.CAN_Data[3];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[10] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][10] = Process.WorkTime[frame.CAN_Data[7] - 1].time[10].ToString();
+                                                                     buffer[0] = frame.CAN_Data[6];
+                                                                    buffer[1] = frame.CAN_Data[5];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[11] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][11] = Process.WorkTime[frame.CAN_Data[7] - 1].time[11].ToString();
 
                                                                   }
                                                             break;
                                                             case 0x05:
                                                                 {
-                                                                    buffer[0] = InterValue.CAN_Data[2];
-                                                                    buffer[1] = InterValue.CAN_Data[1];
-                                                                    Process.WorkTime[InterValue.CAN_Data[7] - 1].time[12] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][12] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[12].ToString();
+                                                                    buffer[0] = frame.CAN_Data[2];
+                                                                    buffer[1] = frame.CAN_Data[1];
+                                                                    Process.WorkTime[frame.CAN_Data[7] - 1].time[12] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][12] = Process.WorkTime[frame.CAN_Data[7] - 1].time[12].ToString();
 
-                                                                  buffer[0] = InterValue.CAN_Data[4];
-                                                                    buffer[1] = InterValue.CAN_Data[3];
-                                                                Process.WorkTime[InterValue.CAN_Data[7] - 1].time[13] = BitConverter.ToUInt16(buffer, 0);
-                                                                 Process.TimeList[InterValue.CAN_Data[7] - 1][13] = Process.WorkTime[InterValue.CAN_Data[7] - 1].time[13].ToString();
+                                                                  buffer[0] = frame.CAN_Data[4];
+                                                                    buffer[1] = frame.CAN_Data[3];
+                                                                Process.WorkTime[frame.CAN_Data[7] - 1].time[13] = BitConverter.ToUInt16(buffer, 0);
+                                                                 Process.TimeList[frame.CAN_Data[7] - 1][13] = Process.WorkTime[frame.CAN_Data[7] - 1].time[13].ToString();
                                                             }
                                                             break;
                                                         }
@@ -301,7 +301,7 @@ namespace GARRETO
                                             // basic_data.UsedFlag stays at 1 while the frame is
                                             // decoded and is lowered afterwards.
                                             Process.basic_data.UsedFlag = 1;
-                                            Process_BasicData(InterValue);
+                                            Process_BasicData(frame);
                                             Process.basic_data.UsedFlag = 0;
                                         }
                                         break;
@@ -310,7 +310,7 @@ namespace GARRETO
                                             // A status byte of 1 raises the flags; any other value
                                             // leaves them as they were, since nothing here clears
                                             // them.
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.UseFlag = 1;
                                                 Process.set_data.SocSet = 1;
@@ -326,7 +326,7 @@ namespace GARRETO
 
                                     case 0x652:
                                         {
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.UseFlag = 1;
                                                 Process.set_data.CurStandardSet = 1;
@@ -345,24 +345,24 @@ namespace GARRETO
                                              Process.set_data.UseFlag = 1;
                                              try
                                              {
-                                                 if (InterValue.CAN_Data[0]==0x51)
+                                                 if (frame.CAN_Data[0]==0x51)
                                                  {
                                                      // Source index 0x51 is stored in slot 0; any other
                                                      // index is used directly as the slot. The software
                                                      // version is big-endian from data[1..2].
-                                                     Process.set_data.Software_version[0] = (InterValue.CAN_Data[1] << 8) | (InterValue.CAN_Data[2] << 0);
+                                                     Process.set_data.Software_version[0] = (frame.CAN_Data[1] << 8) | (frame.CAN_Data[2] << 0);
                                                     // The hardware version joins the decimal text of
                                                     // five bytes with no separator. For example, 1, 0,
                                                     // 12, 3, 4 gives "101234", so different byte sets
                                                     // can give the same text.
-                                                    Process.set_data.Hardware_version[0] = InterValue.CAN_Data[3].ToString() + InterValue.CAN_Data[4].ToString() + InterValue.CAN_Data[5].ToString() + InterValue.CAN_Data[6].ToString() + InterValue.CAN_Data[7].ToString();
+                                                    Process.set_data.Hardware_version[0] = frame.CAN_Data[3].ToString() + frame.CAN_Data[4].ToString() + frame.CAN_Data[5].ToString() + frame.CAN_Data[6].ToString() + frame.CAN_Data[7].ToString();
                                                  }
                                                  else
                                                  {
                                                     // An index beyond the arrays raises an exception,
                                                     // which is logged, and the frame is dropped.
-                                                    Process.set_data.Software_version[InterValue.CAN_Data[0]] = (InterValue.CAN_Data[1] << 8) | (InterValue.CAN_Data[2] << 0);
-                                                    Process.set_data.Hardware_version[InterValue.CAN_Data[0]] = InterValue.CAN_Data[3].ToString() + InterValue.CAN_Data[4].ToString() + InterValue.CAN_Data[5].ToString() + InterValue.CAN_Data[6].ToString() + InterValue.CAN_Data[7].ToString();
+                                                    Process.set_data.Software_version[frame.CAN_Data[0]] = (frame.CAN_Data[1] << 8) | (frame.CAN_Data[2] << 0);
+                                                    Process.set_data.Hardware_version[frame.CAN_Data[0]] = frame.CAN_Data[3].ToString() + frame.CAN_Data[4].ToString() + frame.CAN_Data[5].ToString() + frame.CAN_Data[6].ToString() + frame.CAN_Data[7].ToString();
                                                  }
 
                                                  
@@ -382,9 +382,9 @@ namespace GARRETO
                                     {
                                         try
                                         {
-                                            if (InterValue.CAN_Data[0]<=255)
+                                            if (frame.CAN_Data[0]<=255)
                                         {
-                                            if (!(InterValue.CAN_Data[0] == 0x51))
+                                            if (!(frame.CAN_Data[0] == 0x51))
                                             {
                                                 Process.set_data.UseFlag = 1;
                                                 // The 32-bit value is big-endian from data[1..4] and
@@ -392,17 +392,17 @@ namespace GARRETO
                                                 // 0, 0, 0, 5 give base + 5. A leading byte of 0x80
                                                 // or more makes the shifted int negative before the
                                                 // cast; the result is the same bit pattern as uint.
-                                                uint Sn = 86650000 + (uint)((InterValue.CAN_Data[1] << 24) | (InterValue.CAN_Data[2] << 16) | (InterValue.CAN_Data[3] << 8) | (InterValue.CAN_Data[4] << 0));
+                                                uint Sn = 86650000 + (uint)((frame.CAN_Data[1] << 24) | (frame.CAN_Data[2] << 16) | (frame.CAN_Data[3] << 8) | (frame.CAN_Data[4] << 0));
 
                                                // Slot 0 takes the "BMU" prefix, and every other
                                                // slot takes "LECU" plus the slot number.
-                                               if (InterValue.CAN_Data[0] >0)
+                                               if (frame.CAN_Data[0] >0)
                                                {
-                                                    Process.set_data.Sn[InterValue.CAN_Data[0]] = "LECU" + InterValue.CAN_Data[0].ToString() +":7879"+ Sn.ToString();
+                                                    Process.set_data.Sn[frame.CAN_Data[0]] = "LECU" + frame.CAN_Data[0].ToString() +":7879"+ Sn.ToString();
                                                }
                                                 else
                                                {
-                                                    Process.set_data.Sn[InterValue.CAN_Data[0]] = "BMU :7879" +Sn.ToString();
+                                                    Process.set_data.Sn[frame.CAN_Data[0]] = "BMU :7879" +Sn.ToString();
                                                }
                                                 Process.set_data.UseFlag = 0;
                                             }
@@ -411,10 +411,10 @@ namespace GARRETO
                                         // Index 0x51 also writes slot 0 with its own prefix. Slot
                                         // 0 therefore shows whichever of index 0 or 0x51 arrived
                                         // last.
-                                        if (InterValue.CAN_Data[0] == 0x51)
+                                        if (frame.CAN_Data[0] == 0x51)
                                         {
                                             Process.set_data.UseFlag = 1;
-                                            uint Sn = 86650000 + (uint)((InterValue.CAN_Data[1] << 24) | (InterValue.CAN_Data[2] << 16) | (InterValue.CAN_Data[3] << 8) | (InterValue.CAN_Data[4] << 0));
+                                            uint Sn = 86650000 + (uint)((frame.CAN_Data[1] << 24) | (frame.CAN_Data[2] << 16) | (frame.CAN_Data[3] << 8) | (frame.CAN_Data[4] << 0));
                                             Process.set_data.Sn[0] = "一体机 :7879" + Sn.ToString();
                                             Process.set_data.UseFlag = 0;
                                         }
@@ -433,7 +433,7 @@ namespace GARRETO
                                         {
                                             // This id carries its status in data[3]; the
                                             // neighbouring acknowledgements use data[2].
-                                            if (InterValue.CAN_Data[3]==1)
+                                            if (frame.CAN_Data[3]==1)
                                             {
                                                 Process.set_data.ArgSet = 1;
                                             }
@@ -441,7 +441,7 @@ namespace GARRETO
                                         break;
                                     case 0x653:
                                         {
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.ArgSet = 1;
                                             }
@@ -451,7 +451,7 @@ namespace GARRETO
                                         {
                                             // 0x65a, 0x65d and 0x65e all raise AddSet; none of
                                             // them clears it.
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.AddSet = 1;
                                             }
@@ -459,7 +459,7 @@ namespace GARRETO
                                         break;
                                     case 0x65a:
                                         {
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.AddSet = 1;
                                             }
@@ -468,7 +468,7 @@ namespace GARRETO
                                         break;
                                     case 0x65d:
                                         {
-                                            if (InterValue.CAN_Data[2] == 1)
+                                            if (frame.CAN_Data[2] == 1)
                                             {
                                                 Process.set_data.AddSet = 1;
                                             }
@@ -483,7 +483,7 @@ namespace GARRETO
                                            // dropped.
                                            try
                                            {
-                                               Process.set_data.date = new DateTime(2000+InterValue.CAN_Data[0], InterValue.CAN_Data[1], InterValue.CAN_Data[2],InterValue.CAN_Data[3],InterValue.CAN_Data[4],InterValue.CAN_Data[5]);
+                                               Process.set_data.date = new DateTime(2000+frame.CAN_Data[0], frame.CAN_Data[1], frame.CAN_Data[2],frame.CAN_Data[3],frame.CAN_Data[4],frame.CAN_Data[5]);
                                            }
                                            catch (Exception e)
                                            {
@@ -493,7 +493,7 @@ namespace GARRETO
                                         break;
                                     case 0x659:
                                                 {
-                                                    if(InterValue.CAN_Data[2]==1)
+                                                    if(frame.CAN_Data[2]==1)
                                                     {
                                                         Process.set_data.ArgSet = 1;
                                                     }
@@ -505,7 +505,7 @@ namespace GARRETO
                                     Process.set_data.UseFlag = 1;
                                     // Process_SetData raises UseFlag but never lowers it; it is
                                     // lowered here after the call returns.
-                                    Process_SetData(InterValue);
+                                    Process_SetData(frame);
                                     Process.set_data.UseFlag = 0;
                                     break;
                                 default:
@@ -516,22 +516,22 @@ namespace GARRETO
                                             // Ids 0x601-0x650 are per-pack cell data. 0x600 and
                                             // 0x651 upward are taken by the explicit cases above,
                                             // so they never get here.
-                                            if (InterValue.CAN_Id > (ulong)0x600 && InterValue.CAN_Id < (ulong)0x651)
+                                            if (frame.CAN_Id > (ulong)0x600 && frame.CAN_Id < (ulong)0x651)
                                             {
-                                                Process_DetailData(InterValue);
+                                                Process_DetailData(frame);
                                              }
                                             // Ids 0x671-0x6A0 are balancing data, 48 entries
                                             // indexed from 0x671.
-                                            if (InterValue.CAN_Id > (ulong)0x670 && InterValue.CAN_Id < (ulong)0x6A1)
+                                            if (frame.CAN_Id > (ulong)0x670 && frame.CAN_Id < (ulong)0x6A1)
                                             {
-                                                Process_Balance(InterValue);
+                                                Process_Balance(frame);
                                              }
-                                            // Ids 0x101-0x128 are test data, 40 entries indexed
+                                            // Ids 0x101-0x128 are cluster data, 40 entries indexed
                                             // from 0x101. Ids outside all three ranges are
                                             // ignored.
-                                            if (InterValue.CAN_Id > (ulong)0x100 && InterValue.CAN_Id < (ulong)0x129)
+                                            if (frame.CAN_Id > (ulong)0x100 && frame.CAN_Id < (ulong)0x129)
                                             {
-                                                   Process_Test(InterValue);
+                                                   Process_ClusterData(frame);
                                             }
 
 
@@ -556,9 +556,9 @@ namespace GARRETO
                
                 // Every pass of the outer loop ages each pack's counter. A pack whose frames stop
                 // for more than 2000 passes, each sleeping at least 1 ms, has its readings zeroed.
-                // The loop is bounded by Allplc, so after the basic data is cleared (Allplc = 0)
+                // The loop is bounded by PackCount, so after the basic data is cleared (PackCount = 0)
                 // no pack is aged or zeroed.
-                for(int i=0;i<Process.basic_data.Allplc && i<Process.detail_data.Length;i++)
+                for(int i=0;i<Process.basic_data.PackCount && i<Process.detail_data.Length;i++)
                 {
                     Process.detail_data[i].TimeoutNum++;
                     if(Process.detail_data[i].TimeoutNum>2000)
@@ -598,10 +598,10 @@ namespace GARRETO
             }
         }
         /// <summary>
-        /// Decodes one test frame from ids 0x101-0x128 into the text table Process.test[id -
+        /// Decodes one cluster frame from ids 0x101-0x128 into the text table Process.cluster_data[id -
         /// 0x101]. data[0] selects which group of columns the frame fills.
         /// </summary>
-        private static void Process_Test(CAN_Struct InterValue)
+        private static void Process_ClusterData(CAN_Struct frame)
         {
             try
             {
@@ -615,195 +615,195 @@ namespace GARRETO
                 byte[] temp3;
                 byte[] temp4;
 
-                switch (InterValue.CAN_Data[0])
+                switch (frame.CAN_Data[0])
                 {
                     case 0x01:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
-                            Process.test[num][0] = InterValue.CAN_Data[1].ToString(); //工作状态字
-                            Process.test[num][1] = InterValue.CAN_Data[2].ToString(); //表示上电状态
+                            num = (int)frame.CAN_Id - 0x101;
+                            Process.cluster_data[num][0] = frame.CAN_Data[1].ToString(); //工作状态字
+                            Process.cluster_data[num][1] = frame.CAN_Data[2].ToString(); //表示上电状态
                             // Big-endian, scaled by 10: 0x0F, 0xA0 is 4000, shown as "400.0".
-                            Process.test[num][2] = ((InterValue.CAN_Data[3] * 256 + InterValue.CAN_Data[4]) / 10f).ToString("f1");//表示总电压
-                            buffer[0] = InterValue.CAN_Data[6];
-                            buffer[1] = InterValue.CAN_Data[5];
+                            Process.cluster_data[num][2] = ((frame.CAN_Data[3] * 256 + frame.CAN_Data[4]) / 10f).ToString("f1");//表示总电压
+                            buffer[0] = frame.CAN_Data[6];
+                            buffer[1] = frame.CAN_Data[5];
                             // Signed and big-endian: data[5] = 0xFF, data[6] = 0x9C is -100, shown
                             // as "-10.0".
-                            Process.test[num][3] = ((float)BitConverter.ToInt16(buffer, 0) / 10).ToString("f1");//累计充电
-                            Process.test[num][4] = InterValue.CAN_Data[7].ToString();//表示剩余电量荷电状态
+                            Process.cluster_data[num][3] = ((float)BitConverter.ToInt16(buffer, 0) / 10).ToString("f1");//累计充电
+                            Process.cluster_data[num][4] = frame.CAN_Data[7].ToString();//表示剩余电量荷电状态
                            
                             break;
                         }
                     case 0x02:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
+                            num = (int)frame.CAN_Id - 0x101;
                             // Bits 0, 1 and 3 of data[1] are read; bit 2 is not.
-                            Process.test[num][5] = (InterValue.CAN_Data[1] & 0x01) != 0 ? "Make" : "Break";//预充电指令
-                            Process.test[num][6] = (InterValue.CAN_Data[1] & 0x02) != 0 ? "Make" : "Break"; //放电指令
-                            Process.test[num][7] = (InterValue.CAN_Data[1] & 0x08) != 0 ? "Make" : "Break"; ;//充电指令
+                            Process.cluster_data[num][5] = (frame.CAN_Data[1] & 0x01) != 0 ? "Make" : "Break";//预充电指令
+                            Process.cluster_data[num][6] = (frame.CAN_Data[1] & 0x02) != 0 ? "Make" : "Break"; //放电指令
+                            Process.cluster_data[num][7] = (frame.CAN_Data[1] & 0x08) != 0 ? "Make" : "Break"; ;//充电指令
 
-                            num1 = (ushort)(InterValue.CAN_Data[2] * 256 + InterValue.CAN_Data[3]);
+                            num1 = (ushort)(frame.CAN_Data[2] * 256 + frame.CAN_Data[3]);
                             // The same 16-bit value is written to all 16 columns 8..23.
                             for (int i = 0; i < 16; i++)
-                                Process.test[num][8 + i] = num1.ToString();//放电允许信号排断器状态
+                                Process.cluster_data[num][8 + i] = num1.ToString();//放电允许信号排断器状态
 
-                            Process.test[num][24] = (InterValue.CAN_Data[4] * 256 + InterValue.CAN_Data[5]).ToString();//SOH
-                            Process.test[num][25] = InterValue.CAN_Data[6].ToString();//累计充电/放电电流
+                            Process.cluster_data[num][24] = (frame.CAN_Data[4] * 256 + frame.CAN_Data[5]).ToString();//SOH
+                            Process.cluster_data[num][25] = frame.CAN_Data[6].ToString();//累计充电/放电电流
                           
                             // Only 1 shows as "Parallelled"; every other value shows as
                             // "Parallelling".
-                            if (InterValue.CAN_Data[7].ToString() == "1")  //电池簇并联状态
-                                Process.test[num][26] = "Parallelled";
+                            if (frame.CAN_Data[7].ToString() == "1")  //电池簇并联状态
+                                Process.cluster_data[num][26] = "Parallelled";
                             else
-                                Process.test[num][26] = "Parallelling";
+                                Process.cluster_data[num][26] = "Parallelling";
 
                             break;
                         }
                     case 0x03:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
-                            buffer[0] = InterValue.CAN_Data[2];
-                            buffer[1] = InterValue.CAN_Data[1];
-                            Process.test[num][27] = BitConverter.ToInt16(buffer, 0).ToString();
+                            num = (int)frame.CAN_Id - 0x101;
+                            buffer[0] = frame.CAN_Data[2];
+                            buffer[1] = frame.CAN_Data[1];
+                            Process.cluster_data[num][27] = BitConverter.ToInt16(buffer, 0).ToString();
 
-                            buffer[0] = InterValue.CAN_Data[4];
-                            buffer[1] = InterValue.CAN_Data[3];
-                            Process.test[num][28] = BitConverter.ToInt16(buffer, 0).ToString();
-                            buffer[0] = InterValue.CAN_Data[6];
-                            buffer[1] = InterValue.CAN_Data[5];
-                            Process.test[num][29] = BitConverter.ToInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[4];
+                            buffer[1] = frame.CAN_Data[3];
+                            Process.cluster_data[num][28] = BitConverter.ToInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[6];
+                            buffer[1] = frame.CAN_Data[5];
+                            Process.cluster_data[num][29] = BitConverter.ToInt16(buffer, 0).ToString();
                             // data[7] is split into three fields. Bits 0-2 go to column 30, bits
                             // 3-5 to column 52 and bit 7 to column 31. For 0x9D those are 5, 3 and
                             // "1"; bit 6 is not read.
-                            Process.test[num][30] = (InterValue.CAN_Data[7] & 0x07).ToString();
-                            Process.test[num][52] = ((InterValue.CAN_Data[7] & 0x38) >> 3).ToString();
-                            Process.test[num][31] = ((InterValue.CAN_Data[7] & 0x80) != 0 ? "1" : "0");
+                            Process.cluster_data[num][30] = (frame.CAN_Data[7] & 0x07).ToString();
+                            Process.cluster_data[num][52] = ((frame.CAN_Data[7] & 0x38) >> 3).ToString();
+                            Process.cluster_data[num][31] = ((frame.CAN_Data[7] & 0x80) != 0 ? "1" : "0");
                             break;
                         }
                     case 0x04:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
-                            buffer[0] = InterValue.CAN_Data[2];
-                            buffer[1] = InterValue.CAN_Data[1];
-                            Process.test[num][32] = BitConverter.ToInt16(buffer, 0).ToString();
-                            Process.test[num][33] = InterValue.CAN_Data[3].ToString();
-                            buffer[0] = InterValue.CAN_Data[5];
-                            buffer[1] = InterValue.CAN_Data[4];
-                            Process.test[num][34] = BitConverter.ToInt16(buffer, 0).ToString();
-                            Process.test[num][35] = InterValue.CAN_Data[6].ToString();
-                            Process.test[num][36] = InterValue.CAN_Data[7].ToString();
+                            num = (int)frame.CAN_Id - 0x101;
+                            buffer[0] = frame.CAN_Data[2];
+                            buffer[1] = frame.CAN_Data[1];
+                            Process.cluster_data[num][32] = BitConverter.ToInt16(buffer, 0).ToString();
+                            Process.cluster_data[num][33] = frame.CAN_Data[3].ToString();
+                            buffer[0] = frame.CAN_Data[5];
+                            buffer[1] = frame.CAN_Data[4];
+                            Process.cluster_data[num][34] = BitConverter.ToInt16(buffer, 0).ToString();
+                            Process.cluster_data[num][35] = frame.CAN_Data[6].ToString();
+                            Process.cluster_data[num][36] = frame.CAN_Data[7].ToString();
                             break;
                         }
                     case 0x05:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
+                            num = (int)frame.CAN_Id - 0x101;
                             // Offset by 40, like the other temperatures.
-                            Process.test[num][37] = (InterValue.CAN_Data[1] - 40).ToString();
-                            Process.test[num][38] = (InterValue.CAN_Data[2] - 40).ToString();
-                            Process.test[num][39] = (InterValue.CAN_Data[3] & 0x0f).ToString();
+                            Process.cluster_data[num][37] = (frame.CAN_Data[1] - 40).ToString();
+                            Process.cluster_data[num][38] = (frame.CAN_Data[2] - 40).ToString();
+                            Process.cluster_data[num][39] = (frame.CAN_Data[3] & 0x0f).ToString();
                             // The upper nibble of data[3]: 0x5A gives 5 here and 10 in column 39.
-                            Process.test[num][40] = ((InterValue.CAN_Data[3] & (0xf << 4)) / 16).ToString();
+                            Process.cluster_data[num][40] = ((frame.CAN_Data[3] & (0xf << 4)) / 16).ToString();
                             temp = new byte[4];
-                            temp[0] = InterValue.CAN_Data[7];
-                            temp[1] = InterValue.CAN_Data[6];
-                            temp[2] = InterValue.CAN_Data[5];
-                            temp[3] = InterValue.CAN_Data[4];
+                            temp[0] = frame.CAN_Data[7];
+                            temp[1] = frame.CAN_Data[6];
+                            temp[2] = frame.CAN_Data[5];
+                            temp[3] = frame.CAN_Data[4];
                             // Signed 32-bit, big-endian from data[4..7], in thousandths: 0x00 0x00
                             // 0x30 0x39 gives "12.345".
-                            Process.test[num][41] = ((float)(BitConverter.ToInt32(temp, 0)) / 1000).ToString("f3");
+                            Process.cluster_data[num][41] = ((float)(BitConverter.ToInt32(temp, 0)) / 1000).ToString("f3");
                             break;
                         }
                     case 0x06:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
-                            buffer[0] = InterValue.CAN_Data[2];
-                            buffer[1] = InterValue.CAN_Data[1];
-                            Process.test[num][42] = BitConverter.ToInt16(buffer, 0).ToString();
-                            buffer[0] = InterValue.CAN_Data[4];
-                            buffer[1] = InterValue.CAN_Data[3];
-                            Process.test[num][43] = BitConverter.ToUInt16(buffer, 0).ToString();
-                            buffer[0] = InterValue.CAN_Data[6];
-                            buffer[1] = InterValue.CAN_Data[5];
-                            Process.test[num][44] = BitConverter.ToInt16(buffer, 0).ToString();
+                            num = (int)frame.CAN_Id - 0x101;
+                            buffer[0] = frame.CAN_Data[2];
+                            buffer[1] = frame.CAN_Data[1];
+                            Process.cluster_data[num][42] = BitConverter.ToInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[4];
+                            buffer[1] = frame.CAN_Data[3];
+                            Process.cluster_data[num][43] = BitConverter.ToUInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[6];
+                            buffer[1] = frame.CAN_Data[5];
+                            Process.cluster_data[num][44] = BitConverter.ToInt16(buffer, 0).ToString();
                             break;
                         }
                     case 0x07:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
-                            buffer[0] = InterValue.CAN_Data[2];
-                            buffer[1] = InterValue.CAN_Data[1];
-                            Process.test[num][45] = BitConverter.ToUInt16(buffer, 0).ToString();
+                            num = (int)frame.CAN_Id - 0x101;
+                            buffer[0] = frame.CAN_Data[2];
+                            buffer[1] = frame.CAN_Data[1];
+                            Process.cluster_data[num][45] = BitConverter.ToUInt16(buffer, 0).ToString();
 
-                            buffer[0] = InterValue.CAN_Data[4];
-                            buffer[1] = InterValue.CAN_Data[3];
-                            Process.test[num][46] = BitConverter.ToUInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[4];
+                            buffer[1] = frame.CAN_Data[3];
+                            Process.cluster_data[num][46] = BitConverter.ToUInt16(buffer, 0).ToString();
 
-                            buffer[0] = InterValue.CAN_Data[6];
-                            buffer[1] = InterValue.CAN_Data[5];
-                            Process.test[num][47] = BitConverter.ToUInt16(buffer, 0).ToString();
+                            buffer[0] = frame.CAN_Data[6];
+                            buffer[1] = frame.CAN_Data[5];
+                            Process.cluster_data[num][47] = BitConverter.ToUInt16(buffer, 0).ToString();
                             temp = new byte[1];
-                            temp[0] = InterValue.CAN_Data[7];
-                            Process.test[num][48] = Encoding.ASCII.GetString(temp);
+                            temp[0] = frame.CAN_Data[7];
+                            Process.cluster_data[num][48] = Encoding.ASCII.GetString(temp);
                             break;
                         }
                     case 0x08:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
+                            num = (int)frame.CAN_Id - 0x101;
                             // Each nibble of data[1..2] is written as a decimal number, so 0x12,
                             // 0x34 gives "1234". A nibble above 9 writes two digits.
-                            str = (InterValue.CAN_Data[1] / 16).ToString() + (InterValue.CAN_Data[1] % 16).ToString() + (InterValue.CAN_Data[2] / 16).ToString() + (InterValue.CAN_Data[2] % 16).ToString();
+                            str = (frame.CAN_Data[1] / 16).ToString() + (frame.CAN_Data[1] % 16).ToString() + (frame.CAN_Data[2] / 16).ToString() + (frame.CAN_Data[2] % 16).ToString();
                             buffer2 = new byte[2];
-                            buffer2[0] = InterValue.CAN_Data[4];
-                            buffer2[1] = InterValue.CAN_Data[3];
+                            buffer2[0] = frame.CAN_Data[4];
+                            buffer2[1] = frame.CAN_Data[3];
                             num2 = BitConverter.ToUInt16(buffer2, 0);
                             // Three hex digits of the 16-bit value from data[3..4], big-endian.
                             str = str + num2.ToString("X3");
                             temp3 = new byte[1];
-                            temp3[0] = InterValue.CAN_Data[5];
+                            temp3[0] = frame.CAN_Data[5];
                             // Only when data[5] is the character 'E' are the letter and a
                             // four-digit decimal from data[6..7] appended. Otherwise the whole
                             // field becomes the placeholder.
                             if (temp3[0] == ('E'))
                             {
                                 str = str + Encoding.ASCII.GetString(temp3);
-                                buffer[0] = InterValue.CAN_Data[7];
-                                buffer[1] = InterValue.CAN_Data[6];
+                                buffer[0] = frame.CAN_Data[7];
+                                buffer[1] = frame.CAN_Data[6];
                                 str = str + BitConverter.ToUInt16(buffer, 0).ToString("D4");
                             }
                             else
                                 str = "----.---.--";
 
-                            Process.test[num][49] = str;//电池容量
+                            Process.cluster_data[num][49] = str;//电池容量
                             break;
                         }
                     case 0x09:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
+                            num = (int)frame.CAN_Id - 0x101;
                             // 1 gives "on" and 2 gives "off"; other values leave the previous text
                             // in place.
-                            if (InterValue.CAN_Data[7] == 1)
-                                Process.test[num][53] = "on";
-                            else if (InterValue.CAN_Data[7] == 2)
-                                Process.test[num][53] = "off";
+                            if (frame.CAN_Data[7] == 1)
+                                Process.cluster_data[num][53] = "on";
+                            else if (frame.CAN_Data[7] == 2)
+                                Process.cluster_data[num][53] = "off";
                             break;
                         }
                     case 0x0A:
                         {
-                            num = (int)InterValue.CAN_Id - 0x101;
+                            num = (int)frame.CAN_Id - 0x101;
                             temp4 = new byte[4];
                             // Unsigned 32-bit, big-endian from data[1..4].
-                            temp4[0] = InterValue.CAN_Data[4];
-                            temp4[1] = InterValue.CAN_Data[3];
-                            temp4[2] = InterValue.CAN_Data[2];
-                            temp4[3] = InterValue.CAN_Data[1];
-                            Process.test[num][50] = BitConverter.ToUInt32(temp4, 0).ToString();
+                            temp4[0] = frame.CAN_Data[4];
+                            temp4[1] = frame.CAN_Data[3];
+                            temp4[2] = frame.CAN_Data[2];
+                            temp4[3] = frame.CAN_Data[1];
+                            Process.cluster_data[num][50] = BitConverter.ToUInt32(temp4, 0).ToString();
 
-                            buffer[0] = InterValue.CAN_Data[5];
+                            buffer[0] = frame.CAN_Data[5];
                             // The high byte is zero, so the result equals the single byte data[5].
                             buffer[1] = 0;
-                            Process.test[num][51] = BitConverter.ToUInt16(buffer, 0).ToString();//接触器闭合次数
-                            buffer[0] = InterValue.CAN_Data[6];
+                            Process.cluster_data[num][51] = BitConverter.ToUInt16(buffer, 0).ToString();//接触器闭合次数
+                            buffer[0] = frame.CAN_Data[6];
                             buffer[1] = 0;
-                            Process.test[num][54] = BitConverter.ToUInt16(buffer, 0).ToString();//继电器状态
+                            Process.cluster_data[num][54] = BitConverter.ToUInt16(buffer, 0).ToString();//继电器状态
                             break;
                         }
 
@@ -811,7 +811,7 @@ namespace GARRETO
 
                 // Per-id frame counter that stops at 8. It is updated after any frame type, known
                 // or not, but skipped when decoding threw.
-                num = (int)InterValue.CAN_Id - 0x101;
+                num = (int)frame.CAN_Id - 0x101;
                 if (Process.count[num] < 8) 
                 {
                     Process.count[num]++;
@@ -829,17 +829,17 @@ namespace GARRETO
         /// Stores balancing state for ids 0x671-0x6A0 at index CAN_Id - 0x671. An index past the
         /// array is logged and the frame dropped.
         /// </summary>
-        private static void Process_Balance(CAN_Struct InterValue)
+        private static void Process_Balance(CAN_Struct frame)
         {
             try
             {
                 // Big-endian 16-bit status. The four temperatures below are stored raw, without
                 // the 40 offset used elsewhere.
-                Process.balance_data[((int)InterValue.CAN_Id-0x0671)].BalanceStatus = (InterValue.CAN_Data[0] * 256 + InterValue.CAN_Data[1]);
-                Process.balance_data[((int)InterValue.CAN_Id-0x0671)].BalanceTemp[0] = InterValue.CAN_Data[2];
-                Process.balance_data[((int)InterValue.CAN_Id-0x0671)].BalanceTemp[1] = InterValue.CAN_Data[3];
-                Process.balance_data[((int)InterValue.CAN_Id-0x0671)].BalanceTemp[2] = InterValue.CAN_Data[4];
-                Process.balance_data[((int)InterValue.CAN_Id-0x0671)].BalanceTemp[3] = InterValue.CAN_Data[5];
+                Process.balance_data[((int)frame.CAN_Id-0x0671)].BalanceStatus = (frame.CAN_Data[0] * 256 + frame.CAN_Data[1]);
+                Process.balance_data[((int)frame.CAN_Id-0x0671)].BalanceTemp[0] = frame.CAN_Data[2];
+                Process.balance_data[((int)frame.CAN_Id-0x0671)].BalanceTemp[1] = frame.CAN_Data[3];
+                Process.balance_data[((int)frame.CAN_Id-0x0671)].BalanceTemp[2] = frame.CAN_Data[4];
+                Process.balance_data[((int)frame.CAN_Id-0x0671)].BalanceTemp[3] = frame.CAN_Data[5];
             }
                
             catch (Exception e)
@@ -851,49 +851,49 @@ namespace GARRETO
         /// <summary>
         /// Stores one alarm threshold from a 0x661 frame. The caller lowers UseFlag afterwards.
         /// </summary>
-        private static void Process_SetData(CAN_Struct InterValue)
+        private static void Process_SetData(CAN_Struct frame)
         {
             Process.set_data.UseFlag = 1;
 
             // data[1] selects which threshold is carried. Unknown selectors leave every value
             // unchanged.
-            switch (InterValue.CAN_Data[1])
+            switch (frame.CAN_Data[1])
             {
                 case 0x10:
                     {
                         // Each threshold is little-endian, with data[3] low and data[4] high. For
                         // example, 0xE8, 0x03 gives 1000.
-                        Process.set_data.SV_L_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.SV_L_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x11:
                     {
-                        Process.set_data.SV_L_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.SV_L_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x12:
                     {
-                        Process.set_data.TV_L_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.TV_L_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x13:
                     {
-                        Process.set_data.TV_L_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.TV_L_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x14:
                     {
-                        Process.set_data.D_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x15:
                     {
-                        Process.set_data.D_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
@@ -901,37 +901,37 @@ namespace GARRETO
 
                 case 0x20:
                     {
-                        Process.set_data.SV_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.SV_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x21:
                     {
-                        Process.set_data.SV_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.SV_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x22:
                     {
-                        Process.set_data.TV_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.TV_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x23:
                     {
-                        Process.set_data.TV_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.TV_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x24:
                     {
-                        Process.set_data.C_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x25:
                     {
-                        Process.set_data.C_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
@@ -939,64 +939,64 @@ namespace GARRETO
 
                 case 0x30:
                     {
-                        Process.set_data.C_T_L_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_T_L_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x31:
                     {
-                        Process.set_data.C_T_L_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_T_L_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x32:
                     {
-                        Process.set_data.C_T_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_T_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x33:
                     {
-                        Process.set_data.C_T_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.C_T_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
 
                     case 0x53:
                     {
-                        Process.set_data.D_T_H_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_T_H_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x54:
                     {
-                        Process.set_data.D_T_H_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_T_H_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x60:
                     {
-                        Process.set_data.D_T_L_H_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_T_L_H_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
                 case 0x61:
                     {
-                        Process.set_data.D_T_L_L_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.D_T_L_L_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
 
                 case 0x40:
                     {
-                        Process.set_data.AH_Value = ((InterValue.CAN_Data[4] << 8) | (InterValue.CAN_Data[3] << 0));
+                        Process.set_data.AH_Value = ((frame.CAN_Data[4] << 8) | (frame.CAN_Data[3] << 0));
                     }
 
                     break;
             }
         }
         /// <summary>
-        /// Zeroes the pack summary after the bus has been silent. Allplc = 0 also stops the
+        /// Zeroes the pack summary after the bus has been silent. PackCount = 0 also stops the
         /// per-pack timeout loop, and timeout = 0 marks that no data is present. The LECU point
         /// counts and the Charge* fields are not reset here.
         /// </summary>
@@ -1022,15 +1022,15 @@ namespace GARRETO
             Process.basic_data.SOC = 0;
             Process.basic_data.SOH = 0;
             Process.basic_data.TVol = 0;
-            Process.basic_data.Allplc = 0;
+            Process.basic_data.PackCount = 0;
 
             Process.basic_data.Cur_CC = 0;
             Process.basic_data.Cur_CP = 0;
 
-            Process.basic_data.tol = 0;
+            Process.basic_data.PendingLowByte = 0;
             Process.basic_data.GB_T1 = 0;
             Process.basic_data.GB_T2 = 0;
-            Process.basic_data.TT = 0;
+            Process.basic_data.LastOddFrame = 0;
 
             Process.basic_data.timeout = 0;
             Process.basic_data.array = 0;
@@ -1041,51 +1041,51 @@ namespace GARRETO
         /// Decodes per-pack cell voltages (frames 1-16) and temperatures (frames 17-19) for ids
         /// 0x601-0x650. Exceptions are logged and then rethrown.
         /// </summary>
-        private static void Process_DetailData(CAN_Struct InterValue)
+        private static void Process_DetailData(CAN_Struct frame)
         {
             try
             {
                 // Frame numbers above 19 are dropped before the timeout reset, so they do not
                 // count as activity for this pack.
-                if (InterValue.CAN_Data[0] > 19)
+                if (frame.CAN_Data[0] > 19)
                 {
                     return;
                 }
                 // Pack index is CAN_Id - 0x601, which is 0..79 for the ids routed here. Any
                 // accepted frame restarts this pack's silence counter.
-                Process.detail_data[(int)InterValue.CAN_Id-0x601].TimeoutNum = 0;
-                if (InterValue.CAN_Data[0] <= 16)
+                Process.detail_data[(int)frame.CAN_Id-0x601].TimeoutNum = 0;
+                if (frame.CAN_Data[0] <= 16)
                 {
 
-                    if(InterValue.CAN_Data[0]%2==1)         //1,3,5,7,.....15
+                    if(frame.CAN_Data[0]%2==1)         //1,3,5,7,.....15
                     {
                         // Remembers which odd frame of this pack arrived last, so the pack's next
-                        // even frame can tell whether tol belongs to it.
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].TT = InterValue.CAN_Data[0];
+                        // even frame can tell whether PendingLowByte belongs to it.
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].LastOddFrame = frame.CAN_Data[0];
 
                         // Odd frame n (1, 3, ... 15) carries cells 0-2 of a group of seven cells.
                         // Each value is little-endian, with the higher-numbered byte as the high
                         // byte. n - (n+1)/2 equals (n-1)/2, so frame 1 starts at cell 0, frame 3
                         // at 7 and frame 15 at 49. Byte 7 is only the low byte of the group's cell
-                        // 3, so it is kept in tol until the even partner frame brings the high
-                        // byte.
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7] = ((InterValue.CAN_Data[2] << 8) | InterValue.CAN_Data[1]);
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7+1] = ((InterValue.CAN_Data[4] << 8) | InterValue.CAN_Data[3]);
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0] - ((InterValue.CAN_Data[0] + 1) / 2))*7+2] = ((InterValue.CAN_Data[6] << 8) | InterValue.CAN_Data[5]);
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].tol = InterValue.CAN_Data[7];
+                        // 3, so it is kept in PendingLowByte until the even partner frame brings
+                        // the high byte.
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0] - ((frame.CAN_Data[0] + 1) / 2))*7] = ((frame.CAN_Data[2] << 8) | frame.CAN_Data[1]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0] - ((frame.CAN_Data[0] + 1) / 2))*7+1] = ((frame.CAN_Data[4] << 8) | frame.CAN_Data[3]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0] - ((frame.CAN_Data[0] + 1) / 2))*7+2] = ((frame.CAN_Data[6] << 8) | frame.CAN_Data[5]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].PendingLowByte = frame.CAN_Data[7];
                     }
                
                     else
                     {
                         //第2，4,6,......
-                        if (InterValue.CAN_Data[0] == Process.detail_data[(int)InterValue.CAN_Id - 0x601].TT + 1)
+                        if (frame.CAN_Data[0] == Process.detail_data[(int)frame.CAN_Id - 0x601].LastOddFrame + 1)
                         {
                             // Cell 3 of the group joins this frame's data[1], as the high byte,
                             // with the low byte saved from the odd frame. It is written only when
-                            // this frame number is TT+1, for example frame 4 right after frame 3.
-                            // TT and tol are kept per pack, so other packs' frames may come
-                            // between the pair.
-                            Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1- InterValue.CAN_Data[0]/2) * 7+3] = ((InterValue.CAN_Data[1] << 8) | Process.detail_data[(int)InterValue.CAN_Id - 0x601].tol);
+                            // this frame number is LastOddFrame+1, for example frame 4 right after
+                            // frame 3. LastOddFrame and PendingLowByte are kept per pack, so other
+                            // packs' frames may come between the pair.
+                            Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0]-1- frame.CAN_Data[0]/2) * 7+3] = ((frame.CAN_Data[1] << 8) | Process.detail_data[(int)frame.CAN_Id - 0x601].PendingLowByte);
                           
                         }
                         // Even frame n (2, 4, ... 16) fills cells 4-6 of the same group. n-1-n/2
@@ -1093,9 +1093,9 @@ namespace GARRETO
                         // is 7*7+6 = 55. That matches the 56 cells zeroed on timeout. Frame 0 also
                         // lands in this branch and gives a negative index; the exception is logged
                         // and rethrown.
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1-InterValue.CAN_Data[0]/2) * 7+4] = ((InterValue.CAN_Data[3] << 8) | InterValue.CAN_Data[2]);
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1-InterValue.CAN_Data[0]/2) * 7+5] = ((InterValue.CAN_Data[5] << 8) | InterValue.CAN_Data[4]);
-                        Process.detail_data[(int)InterValue.CAN_Id - 0x601].Vol[(InterValue.CAN_Data[0]-1-InterValue.CAN_Data[0]/2) * 7+6] = ((InterValue.CAN_Data[7] << 8) | InterValue.CAN_Data[6]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0]-1-frame.CAN_Data[0]/2) * 7+4] = ((frame.CAN_Data[3] << 8) | frame.CAN_Data[2]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0]-1-frame.CAN_Data[0]/2) * 7+5] = ((frame.CAN_Data[5] << 8) | frame.CAN_Data[4]);
+                        Process.detail_data[(int)frame.CAN_Id - 0x601].Vol[(frame.CAN_Data[0]-1-frame.CAN_Data[0]/2) * 7+6] = ((frame.CAN_Data[7] << 8) | frame.CAN_Data[6]);
                     }
                 }
                 else
@@ -1103,13 +1103,13 @@ namespace GARRETO
                     
                     // Frames 17-19 carry seven temperatures each, offset by 40 (raw 65 is 25, raw
                     // 0 is -40). Together they fill Temp[0..20], the 21 slots zeroed on timeout.
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7] = (InterValue.CAN_Data[1] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+1] = (InterValue.CAN_Data[2] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+2] = (InterValue.CAN_Data[3] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+3] = (InterValue.CAN_Data[4] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+4] = (InterValue.CAN_Data[5] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+5] = (InterValue.CAN_Data[6] - 40);
-                    Process.detail_data[(int)InterValue.CAN_Id - 0x601].Temp[(InterValue.CAN_Data[0] - 17)*7+6] = (InterValue.CAN_Data[7] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7] = (frame.CAN_Data[1] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+1] = (frame.CAN_Data[2] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+2] = (frame.CAN_Data[3] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+3] = (frame.CAN_Data[4] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+4] = (frame.CAN_Data[5] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+5] = (frame.CAN_Data[6] - 40);
+                    Process.detail_data[(int)frame.CAN_Id - 0x601].Temp[(frame.CAN_Data[0] - 17)*7+6] = (frame.CAN_Data[7] - 40);
                 }
             }
             catch (Exception e)
@@ -1122,68 +1122,67 @@ namespace GARRETO
         /// Decodes the 0x600 pack summary, with data[0] selecting the field group. It restarts the
         /// basic silence counter and rethrows exceptions after logging.
         /// </summary>
-        private static void Process_BasicData(CAN_Struct InterValue)
+        private static void Process_BasicData(CAN_Struct frame)
         {
             try
             {
                 Process.basic_data.TimeoutNum = 0;
-                if (InterValue.CAN_Data[0] == 0X01)
+                if (frame.CAN_Data[0] == 0X01)
                 {
-                    Process.basic_data.Lifetime = InterValue.CAN_Data[1];
-                    Process.basic_data.BalanceVol = ((InterValue.CAN_Data[2] << 8) | InterValue.CAN_Data[3]);
+                    Process.basic_data.Lifetime = frame.CAN_Data[1];
+                    Process.basic_data.BalanceVol = ((frame.CAN_Data[2] << 8) | frame.CAN_Data[3]);
 
-                    // A pack count of 0 in the frame is treated as 8. Allplc bounds both the
+                    // A pack count of 0 in the frame is treated as 8. PackCount bounds both the
                     // timeout loop and the LECU frame range.
-                    if (InterValue.CAN_Data[5] == 0)
+                    if (frame.CAN_Data[5] == 0)
                     {
-                        Process.basic_data.Allplc = 8;
+                        Process.basic_data.PackCount = 8;
                     }
                     else
                     {
-                        Process.basic_data.Allplc = InterValue.CAN_Data[5];
+                        Process.basic_data.PackCount = frame.CAN_Data[5];
                     }
                 }
 
-                if (InterValue.CAN_Data[0] == 0x02)
+                if (frame.CAN_Data[0] == 0x02)
                 {
-                    int InterCYXC = 0;
-                    InterCYXC = (InterValue.CAN_Data[3] << 8) | InterValue.CAN_Data[4];
+                    int rawCurrent = (frame.CAN_Data[3] << 8) | frame.CAN_Data[4];
                     
                     // Big-endian, with data[1] high, unlike the little-endian cell voltages.
-                    Process.basic_data.TVol = ((InterValue.CAN_Data[1] << 8) | InterValue.CAN_Data[2]);
+                    Process.basic_data.TVol = ((frame.CAN_Data[1] << 8) | frame.CAN_Data[2]);
                     // Current is sent with an offset of 30000, so raw 30150 gives 150 and raw
                     // 29900 gives -100.
-                    Process.basic_data.Cur = InterCYXC - 30000;
-                    Process.basic_data.SOC = InterValue.CAN_Data[5];
-                    Process.basic_data.SOH = InterValue.CAN_Data[6];
+                    Process.basic_data.Cur = rawCurrent - 30000;
+                    Process.basic_data.SOC = frame.CAN_Data[5];
+                    Process.basic_data.SOH = frame.CAN_Data[6];
                 }
-                if (InterValue.CAN_Data[0] == 0x03)
+                if (frame.CAN_Data[0] == 0x03)
                 {
-                    Process.basic_data.MaxVol = ((InterValue.CAN_Data[1] << 8) | InterValue.CAN_Data[2]);
-                    Process.basic_data.MinVol = ((InterValue.CAN_Data[4] << 8) | InterValue.CAN_Data[5]);
+                    Process.basic_data.MaxVol = ((frame.CAN_Data[1] << 8) | frame.CAN_Data[2]);
+                    Process.basic_data.MinVol = ((frame.CAN_Data[4] << 8) | frame.CAN_Data[5]);
 
-                    Process.basic_data.MaxVolNum = InterValue.CAN_Data[3];
-                    Process.basic_data.MinVolNum = InterValue.CAN_Data[6];
+                    Process.basic_data.MaxVolNum = frame.CAN_Data[3];
+                    Process.basic_data.MinVolNum = frame.CAN_Data[6];
                 }
-                if (InterValue.CAN_Data[0] == 0x04)
+                if (frame.CAN_Data[0] == 0x04)
                 {
-                    Process.basic_data.MaxTemp = InterValue.CAN_Data[1];
-                    Process.basic_data.MinTemp = InterValue.CAN_Data[3];
+                    Process.basic_data.MaxTemp = frame.CAN_Data[1];
+                    Process.basic_data.MinTemp = frame.CAN_Data[3];
 
-                    Process.basic_data.MaxTempNum = InterValue.CAN_Data[2];
-                    Process.basic_data.MinTempNum = InterValue.CAN_Data[4];
+                    Process.basic_data.MaxTempNum = frame.CAN_Data[2];
+                    Process.basic_data.MinTempNum = frame.CAN_Data[4];
 
                     // Offset by 40, like the cell temperatures. MaxTemp and MinTemp above are
                     // stored raw with no offset.
-                    Process.basic_data.GB_T1 = InterValue.CAN_Data[5] - 40;
-                    Process.basic_data.GB_T2 = InterValue.CAN_Data[6] - 40;
+                    Process.basic_data.GB_T1 = frame.CAN_Data[5] - 40;
+                    Process.basic_data.GB_T2 = frame.CAN_Data[6] - 40;
                 }
-                if (InterValue.CAN_Data[0] == 0x05)
+                if (frame.CAN_Data[0] == 0x05)
                 {
-                    Process.basic_data.FirstErr = ((InterValue.CAN_Data[1] << 8) | InterValue.CAN_Data[2]);
-                    Process.basic_data.SecondErr = ((InterValue.CAN_Data[3] << 8) | InterValue.CAN_Data[4]);
-                    Process.basic_data.InputStatus = InterValue.CAN_Data[5];
-                    Process.basic_data.OutputStatus = InterValue.CAN_Data[6];
+                    Process.basic_data.FirstErr = ((frame.CAN_Data[1] << 8) | frame.CAN_Data[2]);
+                    Process.basic_data.SecondErr = ((frame.CAN_Data[3] << 8) | frame.CAN_Data[4]);
+                    Process.basic_data.InputStatus = frame.CAN_Data[5];
+                    Process.basic_data.OutputStatus = frame.CAN_Data[6];
 
                     // Frame 5 takes a snapshot for saving only when the save task has released the
                     // previous one (SaveUseing = 0). Setting SaveUseing to 1 hands the snapshot
@@ -1195,41 +1194,41 @@ namespace GARRETO
                         Process_Save_file_Task.SaveUseing = 1;
                     }
                 }
-                if (InterValue.CAN_Data[0] == 0x06)
+                if (frame.CAN_Data[0] == 0x06)
                 {
-                    Process.basic_data.PreVol = ((InterValue.CAN_Data[1] << 8) | InterValue.CAN_Data[2]);
-                    Process.basic_data.Res = ((InterValue.CAN_Data[3] << 8) | InterValue.CAN_Data[4]);
+                    Process.basic_data.PreVol = ((frame.CAN_Data[1] << 8) | frame.CAN_Data[2]);
+                    Process.basic_data.Res = ((frame.CAN_Data[3] << 8) | frame.CAN_Data[4]);
                   
                 }
-                if (InterValue.CAN_Data[0] == 0x07)
+                if (frame.CAN_Data[0] == 0x07)
                 {
-                    Process.basic_data.Cur_CC = ((InterValue.CAN_Data[1] << 8) | InterValue.CAN_Data[2]);
-                    Process.basic_data.Cur_CP = (InterValue.CAN_Data[3] );
+                    Process.basic_data.Cur_CC = ((frame.CAN_Data[1] << 8) | frame.CAN_Data[2]);
+                    Process.basic_data.Cur_CP = (frame.CAN_Data[3] );
                   
                 }
-                if (InterValue.CAN_Data[0] ==0x09)
+                if (frame.CAN_Data[0] ==0x09)
                 {
                     // Big-endian 16-bit values from data[1..2], data[3..4] and data[5..6].
-                    Process.basic_data.ChargeresquirtVol = InterValue.CAN_Data[1]*256+ InterValue.CAN_Data[2];
-                    Process.basic_data.ChargeresquirtCur = InterValue.CAN_Data[3] * 256 + InterValue.CAN_Data[4];
-                    Process.basic_data.ChargestopSingleVol= InterValue.CAN_Data[5] * 256 + InterValue.CAN_Data[6];
+                    Process.basic_data.ChargeresquirtVol = frame.CAN_Data[1]*256+ frame.CAN_Data[2];
+                    Process.basic_data.ChargeresquirtCur = frame.CAN_Data[3] * 256 + frame.CAN_Data[4];
+                    Process.basic_data.ChargestopSingleVol= frame.CAN_Data[5] * 256 + frame.CAN_Data[6];
                     
                 }
                 //LECU温度及电压测点获取
-                if (InterValue.CAN_Data[0] >= 0X10 && InterValue.CAN_Data[0] < (Process.basic_data.Allplc+2) / 3 + 0X10)
+                if (frame.CAN_Data[0] >= 0X10 && frame.CAN_Data[0] < (Process.basic_data.PackCount+2) / 3 + 0X10)
                 {
                     // Frames from 0x10 carry three packs each, as voltage-point and
-                    // temperature-point counts. The frame count is (Allplc+2)/3, rounded up.
-                    // Allplc 8 gives frames 0x10-0x12 and slots 0..8. Frames past that count are
+                    // temperature-point counts. The frame count is (PackCount+2)/3, rounded up.
+                    // PackCount 8 gives frames 0x10-0x12 and slots 0..8. Frames past that count are
                     // ignored.
-                    Process.basic_data.LECUVolNum[(InterValue.CAN_Data[0] - 0X10) * 3] = InterValue.CAN_Data[1];
-                    Process.basic_data.LECUTempNum[(InterValue.CAN_Data[0] - 0X10) * 3] = InterValue.CAN_Data[2];
+                    Process.basic_data.LECUVolNum[(frame.CAN_Data[0] - 0X10) * 3] = frame.CAN_Data[1];
+                    Process.basic_data.LECUTempNum[(frame.CAN_Data[0] - 0X10) * 3] = frame.CAN_Data[2];
 
-                    Process.basic_data.LECUVolNum[(InterValue.CAN_Data[0] - 0X10) * 3 + 1] = InterValue.CAN_Data[3];
-                    Process.basic_data.LECUTempNum[(InterValue.CAN_Data[0] - 0X10) * 3 + 1] = InterValue.CAN_Data[4];
+                    Process.basic_data.LECUVolNum[(frame.CAN_Data[0] - 0X10) * 3 + 1] = frame.CAN_Data[3];
+                    Process.basic_data.LECUTempNum[(frame.CAN_Data[0] - 0X10) * 3 + 1] = frame.CAN_Data[4];
 
-                    Process.basic_data.LECUVolNum[(InterValue.CAN_Data[0] - 0X10) * 3 + 2] = InterValue.CAN_Data[5];
-                    Process.basic_data.LECUTempNum[(InterValue.CAN_Data[0] - 0X10) * 3 + 2] = InterValue.CAN_Data[6];
+                    Process.basic_data.LECUVolNum[(frame.CAN_Data[0] - 0X10) * 3 + 2] = frame.CAN_Data[5];
+                    Process.basic_data.LECUTempNum[(frame.CAN_Data[0] - 0X10) * 3 + 2] = frame.CAN_Data[6];
                 }
 
             }

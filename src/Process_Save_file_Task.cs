@@ -23,13 +23,13 @@ namespace GARRETO
 
         public Process_Save_file_Task()
         {
-            workThread = new Thread(Function);
+            workThread = new Thread(Process_Save);
             workThread.IsBackground = true;
             workThread.Start();
             count = 0;
         }
 
-        private void Function()
+        private void Process_Save()
         {
             while (true)
             {
@@ -65,13 +65,13 @@ namespace GARRETO
                 {
                     memStream = new MemoryStream();
                     count = 0;
-                    List<string> name = new List<string>();
-                    string[] str0 = File.ReadAllLines("nameRecord.txt");
-                    for(int j=0;j<str0.Length;j++)
+                    List<string> titles = new List<string>();
+                    string[] lines = File.ReadAllLines("nameRecord.txt");
+                    for(int j=0;j<lines.Length;j++)
                     {
-                        name.Add(str0[j]);
+                        titles.Add(lines[j]);
                     }
-                    Process.record = new RecordFile(name);
+                    Process.record = new RecordFile(titles);
                 }
 
 
@@ -109,7 +109,7 @@ namespace GARRETO
         /// </summary>
         private void SaveRecord()
         {
-            for (int i = 0; i < Process.test.Count; i++)
+            for (int i = 0; i < Process.cluster_data.Count; i++)
             {
                 if (Process.count[i] <= 0)
                 {
@@ -124,57 +124,57 @@ namespace GARRETO
 				newLine.Add((i + 1).ToString("D2"));
 				newLine.Add(DateTime.Now.ToShortDateString());
 				newLine.Add(DateTime.Now.ToLongTimeString());
-				newLine.Add(Process.test[i][49]);
-				newLine.Add(Process.test[i][1]);
-				newLine.Add(Process.test[i][2]);
-				newLine.Add(Process.test[i][3]);
-				newLine.Add(Process.test[i][4]);
-				newLine.Add(Process.test[i][5]);
-				newLine.Add(Process.test[i][6]);
-				newLine.Add(Process.test[i][7]);
+				newLine.Add(Process.cluster_data[i][49]);
+				newLine.Add(Process.cluster_data[i][1]);
+				newLine.Add(Process.cluster_data[i][2]);
+				newLine.Add(Process.cluster_data[i][3]);
+				newLine.Add(Process.cluster_data[i][4]);
+				newLine.Add(Process.cluster_data[i][5]);
+				newLine.Add(Process.cluster_data[i][6]);
+				newLine.Add(Process.cluster_data[i][7]);
 
-				newLine.Add(Process.test[i][24]);
-				newLine.Add(Process.test[i][25]);
-				newLine.Add(Process.test[i][26]);
-				newLine.Add(Process.test[i][43]);
-				newLine.Add(Process.test[i][42]);
-				newLine.Add(Process.test[i][32]);
-				newLine.Add(Process.test[i][33]);
-				newLine.Add(Process.test[i][34]);
-				newLine.Add(Process.test[i][35]);
-				newLine.Add(Process.test[i][37]);
-				newLine.Add(Process.test[i][39]);
-				newLine.Add(Process.test[i][38]);
-				newLine.Add(Process.test[i][40]);
-				newLine.Add(Process.test[i][47]);
-				newLine.Add(Process.test[i][48]);
+				newLine.Add(Process.cluster_data[i][24]);
+				newLine.Add(Process.cluster_data[i][25]);
+				newLine.Add(Process.cluster_data[i][26]);
+				newLine.Add(Process.cluster_data[i][43]);
+				newLine.Add(Process.cluster_data[i][42]);
+				newLine.Add(Process.cluster_data[i][32]);
+				newLine.Add(Process.cluster_data[i][33]);
+				newLine.Add(Process.cluster_data[i][34]);
+				newLine.Add(Process.cluster_data[i][35]);
+				newLine.Add(Process.cluster_data[i][37]);
+				newLine.Add(Process.cluster_data[i][39]);
+				newLine.Add(Process.cluster_data[i][38]);
+				newLine.Add(Process.cluster_data[i][40]);
+				newLine.Add(Process.cluster_data[i][47]);
+				newLine.Add(Process.cluster_data[i][48]);
 				// Summary column: level 1 outranks 2, and 2 outranks 3. "Normal" appears only when
 				// all three fields are exactly "0", so text such as "00" counts as set.
-				if (Process.test[i][8] != "0")
+				if (Process.cluster_data[i][8] != "0")
 					newLine.Add("1");
 				else
 				{
-					if (Process.test[i][45] != "0")
+					if (Process.cluster_data[i][45] != "0")
 						newLine.Add("2");
 					else
 					{
-						if (Process.test[i][46] != "0")
+						if (Process.cluster_data[i][46] != "0")
 							newLine.Add("3");
 						else
 							newLine.Add("Normal");
 					}
 				}
 
-				newLine.Add(Process.test[i][29]);
-				newLine.Add(Process.test[i][44]);
-				newLine.Add(Process.test[i][41]);
-				newLine.Add(Process.test[i][30]);
+				newLine.Add(Process.cluster_data[i][29]);
+				newLine.Add(Process.cluster_data[i][44]);
+				newLine.Add(Process.cluster_data[i][41]);
+				newLine.Add(Process.cluster_data[i][30]);
 
 				// ushort.Parse throws FormatException or OverflowException unless each field is
 				// decimal text in 0 to 65535.
-				ushort Err1 = ushort.Parse(Process.test[i][8]);
-				ushort Err2 = ushort.Parse(Process.test[i][45]);
-				ushort Err3 = ushort.Parse(Process.test[i][46]);
+				ushort Err1 = ushort.Parse(Process.cluster_data[i][8]);
+				ushort Err2 = ushort.Parse(Process.cluster_data[i][45]);
+				ushort Err3 = ushort.Parse(Process.cluster_data[i][46]);
 				// One column per bit 0 to 15, holding the highest level whose word has that bit
 				// set. For example, Err1 = 4 and Err2 = 5 give "2" for bit 0, "1" for bit 2 and
 				// "0" elsewhere.
@@ -206,8 +206,8 @@ namespace GARRETO
                 {
                     newLine.Add(Process.TimeList[i][j].ToString());
                 }
-                newLine.Add(Process.test[i][50]);
-                newLine.Add(Process.test[i][51]);
+                newLine.Add(Process.cluster_data[i][50]);
+                newLine.Add(Process.cluster_data[i][51]);
             }
         }
 
@@ -230,7 +230,7 @@ namespace GARRETO
                 Int32 Temp = Process.basic_data_Save.MaxTemp - Process.basic_data_Save.MinTemp;
                 DateTime t;
                 t = DateTime.Now;
-                byte[] money;
+                byte[] bytes;
                 // Voltages and currents are stored in tenths; for example, TVol 5123 gives 512.3.
                 float f1 = Process.basic_data_Save.TVol;
                 f1 /= 10;
@@ -255,41 +255,41 @@ namespace GARRETO
                 f5 /= 10;
                 float f6 = Process.basic_data_Save.ChargeresquirtCur;
                 f6 /= 10;
-                String MyAllSin = "";
+                String line = "";
                 for (i = 0; i < 15; i++)
                 {
-                    MyAllSin += (i + 1).ToString("D2") + " ";
+                    line += (i + 1).ToString("D2") + " ";
                     for (j = 0; j < 27; j++)
-                        MyAllSin += Process.test[i][j] + " ";
+                        line += Process.cluster_data[i][j] + " ";
                 }
-                MyAllSin = MyAllSin + DateTime.Now.ToLongTimeString().ToString() + " " + 
+                line = line + DateTime.Now.ToLongTimeString().ToString() + " " + 
                     f1.ToString() + " " + f2.ToString() + " " + Process.basic_data_Save.SOC.ToString() + " " + 
                     Process.basic_data_Save.SOH.ToString() + "  " +
                     cur + " " + f5.ToString() + " " + f6.ToString() + " " + 
                     Process.basic_data_Save.ChargestopSingleVol.ToString() + " " + 
                     Process.basic_data_Save.BalanceVol.ToString() + " " + Process.basic_data_Save.Res.ToString() + " ";
-                MyAllSin = MyAllSin + Process.basic_data_Save.MaxVol.ToString() + " " + Process.basic_data_Save.MaxVolNum.ToString() + " " +
+                line = line + Process.basic_data_Save.MaxVol.ToString() + " " + Process.basic_data_Save.MaxVolNum.ToString() + " " +
                     Process.basic_data_Save.MinVol.ToString() + " " + Process.basic_data_Save.MinVolNum.ToString() + " " +
                     Vol.ToString() + " " + f4.ToString() + " " + Process.basic_data_Save.MaxTempNum.ToString() + " ";
-                MyAllSin = MyAllSin + f3.ToString() + " " + Process.basic_data_Save.MinTempNum.ToString() + " " + Temp.ToString() + " " +
+                line = line + f3.ToString() + " " + Process.basic_data_Save.MinTempNum.ToString() + " " + Temp.ToString() + " " +
                     Process.basic_data_Save.FirstErr.ToString() + " " + Process.basic_data_Save.SecondErr.ToString() + " ";
                 // A zero count falls back to 15 modules, 55 voltages and 20 temperatures. These
                 // defaults are written back into basic_data_Save, and the detail arrays must be at
                 // least that long.
-                if (Process.basic_data_Save.Allplc == 0)
+                if (Process.basic_data_Save.PackCount == 0)
                 {
-                    Process.basic_data_Save.Allplc = 15;
+                    Process.basic_data_Save.PackCount = 15;
                 }
-                for (i = 0; i < Process.basic_data_Save.Allplc; i++)
+                for (i = 0; i < Process.basic_data_Save.PackCount; i++)
                 {
-                    MyAllSin = MyAllSin + (i + 1).ToString() + " ";
+                    line = line + (i + 1).ToString() + " ";
                     if (Process.basic_data_Save.LECUVolNum[i] == 0)
                     {
                         Process.basic_data_Save.LECUVolNum[i] = 55;
                     }
                     for (j = 0; j < Process.basic_data_Save.LECUVolNum[i]; j++)
                     {
-                        MyAllSin = MyAllSin + Process.detail_data_Save[i].Vol[j].ToString() + " ";
+                        line = line + Process.detail_data_Save[i].Vol[j].ToString() + " ";
                     }
                     if (Process.basic_data_Save.LECUTempNum[i] == 0)
                     {
@@ -299,22 +299,22 @@ namespace GARRETO
                     {
                         if (Process.detail_data_Save[i].Temp[j] == 0)
                         {
-                            MyAllSin = MyAllSin + Process.detail_data_Save[i].Temp[j].ToString() + " ";
+                            line = line + Process.detail_data_Save[i].Temp[j].ToString() + " ";
                         }
                         else
                         {
-                            MyAllSin = MyAllSin + (Process.detail_data_Save[i].Temp[j] - 40).ToString() + " ";
+                            line = line + (Process.detail_data_Save[i].Temp[j] - 40).ToString() + " ";
                         }
                     }
                 }
-                MyAllSin = MyAllSin + Process.basic_data_Save.InputStatus.ToString("X") + " ";
-                MyAllSin = MyAllSin + Process.basic_data_Save.OutputStatus.ToString("X") + " ";
-                MyAllSin = MyAllSin + Process.basic_data_Save.PreVol.ToString() + " ";
-                MyAllSin = MyAllSin + "\r\n";
+                line = line + Process.basic_data_Save.InputStatus.ToString("X") + " ";
+                line = line + Process.basic_data_Save.OutputStatus.ToString("X") + " ";
+                line = line + Process.basic_data_Save.PreVol.ToString() + " ";
+                line = line + "\r\n";
                 // Encoding.Default is the system ANSI code page, so the bytes stored for the
                 // Chinese labels depend on the machine's settings.
-                money = System.Text.Encoding.Default.GetBytes(MyAllSin);
-                memStream.Write(money, 0, money.Length);
+                bytes = System.Text.Encoding.Default.GetBytes(line);
+                memStream.Write(bytes, 0, bytes.Length);
             }
             catch (IOException ex)
             {
@@ -332,28 +332,28 @@ namespace GARRETO
             try
             {
                 FileStream f = new FileStream(FilePath, FileMode.OpenOrCreate); 
-                String MyAllSin = "";
+                String line = "";
                 for (int i = 0; i < 15; i++)
-                    MyAllSin = MyAllSin + "并机编号" + (i + 1).ToString() + " " + "并机号" + " " + "并机个数" + " " +"当前簇总电压" + " " + "当前簇总电流" + " " + "SOC" + " " +"充电" + " " + "放电" + " " + "预充" + " " +
+                    line = line + "并机编号" + (i + 1).ToString() + " " + "并机号" + " " + "并机个数" + " " +"当前簇总电压" + " " + "当前簇总电流" + " " + "SOC" + " " +"充电" + " " + "放电" + " " + "预充" + " " +
  "总压过低" + " " + "总压过高" + " " + "单体过低" + " " + "单体过高" + " " + "温度过高" + " " + "温度过低" + " " + "放电过流" + " " + "充电过流" + " " + "SOC过低" + " " +
  "通信故障" + " " + "绝缘故障" + " " + "电压压差大" + " " + "温差大" + " " + "短路故障" + " " + "充电电压过高" + " " + "预留" + " " + "动态并机电压" + " " + "静态可并机个数" + " " + "本模组是否并入系统" + " ";
-                MyAllSin = MyAllSin + "时间" + " " + "总电压" + " " + "总电流" + " " + "SOC" + " " + "SOH" + " " + "充放电状态" + " " + "充电需求电压" + " " + "充电需求电流" + " " +
+                line = line + "时间" + " " + "总电压" + " " + "总电流" + " " + "SOC" + " " + "SOH" + " " + "充放电状态" + " " + "充电需求电压" + " " + "充电需求电流" + " " +
 "充电停止单体电压" + " " + "均衡电压" + " " + "绝缘阻值" + " " + "最大电压" + " " + "最大电压位置" + " " + "最小电压" + " " + "最小电压位置" + " " +
 "压差" + " " + "最高温度" + " " + "最高温度位置" + " " + "最低温度" + " " + "最低温度位置" + " " + "温差" + " " + "二级报警" + " " + "一级报警" + " ";
-                if (Process.basic_data.Allplc == 0)
+                if (Process.basic_data.PackCount == 0)
                 {
-                    Process.basic_data.Allplc = 15;
+                    Process.basic_data.PackCount = 15;
                 }
-                for (int i = 0; i < Process.basic_data.Allplc; i++)
+                for (int i = 0; i < Process.basic_data.PackCount; i++)
                 {
-                    MyAllSin = MyAllSin + "LECU" + (i + 1).ToString() + " ";
+                    line = line + "LECU" + (i + 1).ToString() + " ";
                     if (Process.basic_data.LECUVolNum[i] == 0)
                     {
                         Process.basic_data.LECUVolNum[i] = 55;
                     }
                     for (int j = 0; j < Process.basic_data.LECUVolNum[i]; j++)
                     {
-                        MyAllSin = MyAllSin + "V" + (j + 1).ToString() + " ";
+                        line = line + "V" + (j + 1).ToString() + " ";
                     }
                     if (Process.basic_data.LECUTempNum[i] == 0)
                     {
@@ -361,14 +361,14 @@ namespace GARRETO
                     }
                     for (int j = 0; j < Process.basic_data.LECUTempNum[i]; j++)
                     {
-                        MyAllSin = MyAllSin + "T" + (j + 1).ToString() + " ";
+                        line = line + "T" + (j + 1).ToString() + " ";
                     }
                 }
-                MyAllSin += "输入状态" + " " + "输出状态" + " " + "预充电压" + " ";
-                MyAllSin = MyAllSin + "\r\n"; 
-                byte[] money = System.Text.Encoding.Default.GetBytes(MyAllSin); 
+                line += "输入状态" + " " + "输出状态" + " " + "预充电压" + " ";
+                line = line + "\r\n"; 
+                byte[] bytes = System.Text.Encoding.Default.GetBytes(line); 
                 f.Seek(0, SeekOrigin.Begin); 
-                f.Write(money, 0, money.Length); 
+                f.Write(bytes, 0, bytes.Length); 
                 f.Flush(); 
                 f.Close(); 
             }

@@ -97,7 +97,7 @@ namespace GARRETO
                  book = new XSSFWorkbook(fs);
             }
 
-            for (int i = 0; i <  Process.test.Count; i++)
+            for (int i = 0; i <  Process.cluster_data.Count; i++)
             {
                 for (int j = 0; j < Process.recordList[i].Count; j++)
                 {

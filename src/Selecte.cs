@@ -19,21 +19,21 @@ namespace GARRETO
         /// </summary>
         private void Select_Click(object sender, EventArgs e)
         {
-            string[] yulu;
+            string[] lines;
             if (english.Checked)
             {
-                yulu = new string[] { "English" };
-                File.WriteAllLines("Language.txt", yulu);
+                lines = new string[] { "English" };
+                File.WriteAllLines("Language.txt", lines);
             }
             else if (chinese.Checked)
             {
-                yulu = new string[] { "Chinese" };
-                File.WriteAllLines("Language.txt", yulu);
+                lines = new string[] { "Chinese" };
+                File.WriteAllLines("Language.txt", lines);
             }
             else
             {
-                yulu = new string[] { "English" };
-                File.WriteAllLines("Language.txt", yulu);
+                lines = new string[] { "English" };
+                File.WriteAllLines("Language.txt", lines);
             }
             this.Close();
         }

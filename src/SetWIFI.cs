@@ -47,8 +47,8 @@ namespace GARRETO
 
                 // Both flags are reset before sending so a result left over from an earlier write
                 // cannot produce the OK message.
-                Process.set_data.WIFIPassword = 0;
-                Process.set_data.WIFIName = 0;
+                Process.set_data.WIFIPasswordSet = 0;
+                Process.set_data.WIFINameSet = 0;
 
                 if (CANSet.botton_CANOpen_Flag == 0)
                 {
@@ -62,7 +62,7 @@ namespace GARRETO
                     System.Threading.Thread.Sleep(250);
                     SendString(Process.WIFIPassword, (uint)0x056);
                     System.Threading.Thread.Sleep(250);
-                    if (Process.set_data.WIFIPassword == 1 && Process.set_data.WIFIName == 1)
+                    if (Process.set_data.WIFIPasswordSet == 1 && Process.set_data.WIFINameSet == 1)
                     {
                         MessageBox.Show("OK");
                     }
@@ -119,29 +119,29 @@ namespace GARRETO
         /// </summary>
         private void SendString( string outString,uint ID)
         {
-            byte[] out1 = new byte[8];
+            byte[] frame = new byte[8];
             byte[] outByte = System.Text.Encoding.ASCII.GetBytes(outString);
 
             for (int i = 0; i < outString.Length / 4; i++)
             {
                 // Length and offset are cast to byte, so only their low eight bits are sent.
-                out1[0] = (byte)outByte.Length;
-                out1[1] = (byte)(i * 4);
+                frame[0] = (byte)outByte.Length;
+                frame[1] = (byte)(i * 4);
                 int sum = 0;
                 for (int j = 0; j < outByte.Length; j++)
                     sum += outByte[j];
-                out1[2] = (byte)sum;
+                frame[2] = (byte)sum;
                 for (int j = 0; j < 4; j++)
-                    out1[3 + j] = outByte[i * 4 + j];
-                out1[7] = (byte)0;
+                    frame[3 + j] = outByte[i * 4 + j];
+                frame[7] = (byte)0;
                 // In the default unchecked context the byte sum wraps, keeping only its low byte.
                 for (int j = 0; j < 7; j++)
-                    out1[7] += out1[j];
+                    frame[7] += frame[j];
 
 
                 CAN_Struct s = new CAN_Struct();
                 for (int j = 0; j < 8; j++)
-                    s.CAN_Data[j] = out1[j];
+                    s.CAN_Data[j] = frame[j];
                 s.CAN_DLC = 8;
                 s.CAN_Id = (ushort)ID;
                 s.CAN_IDE = (ushort)0;
@@ -153,23 +153,23 @@ namespace GARRETO
                 // Clearing first keeps bytes from the previous chunk out of the unused slots of
                 // the last frame.
                 for (int i = 0; i < 8; i++)
-                    out1[i] = (byte)0;
-                out1[0] = (byte)outByte.Length;
-                out1[1] = (byte)(outString.Length / 4 * 4);
+                    frame[i] = (byte)0;
+                frame[0] = (byte)outByte.Length;
+                frame[1] = (byte)(outString.Length / 4 * 4);
                 int sum = 0;
                 for (int j = 0; j < outByte.Length; j++)
                     sum += outByte[j];
-                out1[2] = (byte)sum;
+                frame[2] = (byte)sum;
                 for (int j = 0; j < outString.Length % 4; j++)
-                    out1[3 + j] = outByte[outString.Length / 4 * 4 + j];
-                out1[7] = (byte)0;
+                    frame[3 + j] = outByte[outString.Length / 4 * 4 + j];
+                frame[7] = (byte)0;
                 for (int j = 0; j < 7; j++)
-                    out1[7] += out1[j];
+                    frame[7] += frame[j];
 
                 CAN_Struct s = new CAN_Struct();
 
                 for (int j = 0; j < 8; j++)
-                    s.CAN_Data[j] = out1[j];
+                    s.CAN_Data[j] = frame[j];
                 s.CAN_DLC = 8;
                 s.CAN_Id = (ushort)ID;
                 s.CAN_IDE = (ushort)0;

@@ -11,7 +11,7 @@ namespace GARRETO
         public int timeout;
         public int Lifetime;
         public int BalanceVol;
-        public int Allplc;
+        public int PackCount;
         public int TVol;
         public int Cur;
         public int SOC;
@@ -37,8 +37,8 @@ namespace GARRETO
         public int ChargeresquirtVol;
         public int ChargeresquirtCur;
         public int ChargestopSingleVol;
-        public int tol;
-        public int TT;
+        public int PendingLowByte;
+        public int LastOddFrame;
         public int array;
         public int[] LECUVolNum;
         public int[] LECUTempNum;

@@ -14,8 +14,8 @@ namespace GARRETO
         public int ArgSet;
         public int SocSet;
         public int CurStandardSet;
-        public int WIFIName;
-        public int WIFIPassword;
+        public int WIFINameSet;
+        public int WIFIPasswordSet;
         public int IPSet;
         public int PortSet;
         public int WIFIReadSet;

@@ -37,7 +37,7 @@ namespace GARRETO.Tests
             Process.count[0] = 0;
             for (int j = 0; j < 55; j++)
             {
-                Process.test[0][j] = "0";
+                Process.cluster_data[0][j] = "0";
             }
             Array.Clear(Process.detail_data[0].Vol, 0, 56);
             Array.Clear(Process.detail_data[0].Temp, 0, 21);

@@ -26,7 +26,7 @@ namespace GARRETO.Tests
                 bus.Send(0x101, 8, 0x12, 0x34, 0x05, 0x67, (byte)'E', 0, 0x2A);
                 bus.Send(0x101, 9, 0, 0, 0, 0, 0, 0, 1);
                 bus.Send(0x101, 10, 0, 0, 0, 5, 3, 1, 0);
-                Assert.True(TestBus.PumpUntil(() => Process.test[0][54] == "1" && Process.count[0] > 0));
+                Assert.True(TestBus.PumpUntil(() => Process.cluster_data[0][54] == "1" && Process.count[0] > 0));
                 tick.Invoke(main, new object[] { null, EventArgs.Empty });
                 Battray.Info tile = main.infoList[0];
                 Assert.True(tile.Enabled);
@@ -47,7 +47,7 @@ namespace GARRETO.Tests
             Process.count[0] = 0;
             for (int j = 0; j < 55; j++)
             {
-                Process.test[0][j] = "0";
+                Process.cluster_data[0][j] = "0";
             }
         }
     }

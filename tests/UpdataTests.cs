@@ -68,10 +68,10 @@ namespace GARRETO.Tests
                 Assert.Equal(image, got);
                 Assert.Equal(0, Process_UpData_Task.updata_struct.UpDataStatus);
                 bus.Send(0x101, 1, 3, 2, 0x0F, 0xA0, 0xFF, 0x9C, 55);
-                Assert.True(TestBus.PumpUntil(() => Process.test[0][2] == "400.0"));
+                Assert.True(TestBus.PumpUntil(() => Process.cluster_data[0][2] == "400.0"));
             }
             for (int i = 0; i < 5; i++)
-                Process.test[0][i] = "0";
+                Process.cluster_data[0][i] = "0";
             Process.count[0] = 0;
             File.Delete(path);
         }
