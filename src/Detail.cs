@@ -105,10 +105,10 @@ namespace GARRETO
 
             int Send_Head_Length = Send_Head.Length;
             Array.Copy(Send_Head, 0, Send_Data.CAN_Data, 0, Send_Head_Length);
-            Send_Data.CAN_DLC = (byte)8;
-            Send_Data.CAN_Id = (uint)0x75b;
+            Send_Data.CAN_DLC = 8;
+            Send_Data.CAN_Id = 0x75b;
             // An IDE of 0 sends 0x75b as a standard 11-bit identifier.
-            Send_Data.CAN_IDE = (byte)0;
+            Send_Data.CAN_IDE = 0;
             Process_CAN_Task.SendCAN(Send_Data);
         }
 

@@ -476,7 +476,7 @@ namespace GARRETO
                 // Only the exact item text "Extended" selects an extended ID; every other item
                 // sends a standard frame. A selection is required, because a null SelectedItem
                 // throws on ToString.
-                if (((ComboBox)this.comboBox_FrameIDE).SelectedItem.ToString() == "Extended")
+                if (this.comboBox_FrameIDE.SelectedItem.ToString() == "Extended")
                 {
                     SendCanObj.CAN_IDE = 1;
                 }

@@ -153,7 +153,7 @@ namespace GARRETO
                 canSend.CAN_Data[5] = 0xCD;
                 // byte.Parse accepts only 0 to 255. Empty text, non-digits or larger numbers throw
                 // out of the handler, and no frame is sent.
-                canSend.CAN_Data[6] = (byte)(byte.Parse(textBox_Soc.Text.ToString()));
+                canSend.CAN_Data[6] = byte.Parse(textBox_Soc.Text);
                 canSend.CAN_Data[7] = (byte)number;
                 canSend.CAN_DLC = 8;
                 canSend.CAN_Id = 1873;

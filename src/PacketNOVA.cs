@@ -50,7 +50,7 @@ namespace GARRETO
             ChatCommandIdentifier = cmd;
             this.dataLength = data.Length;
             this.data = new byte[data.Length];
-            data.CopyTo((Array)this.data, 0);
+            data.CopyTo(this.data, 0);
             this.packetList = null;
         }
         /// <summary>

@@ -516,20 +516,20 @@ namespace GARRETO
                                             // Ids 0x601-0x650 are per-pack cell data. 0x600 and
                                             // 0x651 upward are taken by the explicit cases above,
                                             // so they never get here.
-                                            if (frame.CAN_Id > (ulong)0x600 && frame.CAN_Id < (ulong)0x651)
+                                            if (frame.CAN_Id > 0x600 && frame.CAN_Id < 0x651)
                                             {
                                                 Process_DetailData(frame);
                                              }
                                             // Ids 0x671-0x6A0 are balancing data, 48 entries
                                             // indexed from 0x671.
-                                            if (frame.CAN_Id > (ulong)0x670 && frame.CAN_Id < (ulong)0x6A1)
+                                            if (frame.CAN_Id > 0x670 && frame.CAN_Id < 0x6A1)
                                             {
                                                 Process_Balance(frame);
                                              }
                                             // Ids 0x101-0x128 are cluster data, 40 entries indexed
                                             // from 0x101. Ids outside all three ranges are
                                             // ignored.
-                                            if (frame.CAN_Id > (ulong)0x100 && frame.CAN_Id < (ulong)0x129)
+                                            if (frame.CAN_Id > 0x100 && frame.CAN_Id < 0x129)
                                             {
                                                    Process_ClusterData(frame);
                                             }

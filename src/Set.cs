@@ -37,17 +37,17 @@ namespace GARRETO
 
                 // Checked sends 1, unchecked sends 2.
                 if (checkBoxWiFi.Checked)
-                    s.CAN_Data[4] = (byte)1;
+                    s.CAN_Data[4] = 1;
                 else
-                    s.CAN_Data[4] = (byte)2;
-                s.CAN_Data[5] = (byte)0;
-                s.CAN_Data[6] = (byte)0;
+                    s.CAN_Data[4] = 2;
+                s.CAN_Data[5] = 0;
+                s.CAN_Data[6] = 0;
                 s.CAN_Data[7] = (byte)number;
 
                 s.CAN_DLC = 8;
-                s.CAN_Id = (ushort)0x75E;
+                s.CAN_Id = 0x75E;
                 // IDE 0 marks a standard 11-bit identifier, which 0x75E fits.
-                s.CAN_IDE = (ushort)0;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
         }
@@ -68,13 +68,13 @@ namespace GARRETO
                 // little-endian machine GetBytes(...)[0] is the low byte. With no item selected
                 // the index is -1 and 0 is sent.
                 s.CAN_Data[4] = BitConverter.GetBytes(comboBoxCAN.SelectedIndex + 1)[0];
-                s.CAN_Data[5] = (byte)0;
-                s.CAN_Data[6] = (byte)0;
+                s.CAN_Data[5] = 0;
+                s.CAN_Data[6] = 0;
                 s.CAN_Data[7] = (byte)number;
 
                 s.CAN_DLC = 8;
-                s.CAN_Id = (ushort)0x75D;
-                s.CAN_IDE = (ushort)0;
+                s.CAN_Id = 0x75D;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
         }
@@ -93,13 +93,13 @@ namespace GARRETO
                 s.CAN_Data[2] = (byte)'B';
                 s.CAN_Data[3] = (byte)'A';
                 s.CAN_Data[4] = BitConverter.GetBytes(comboBoxModbus.SelectedIndex + 1)[0];
-                s.CAN_Data[5] = (byte)0;
-                s.CAN_Data[6] = (byte)0;
+                s.CAN_Data[5] = 0;
+                s.CAN_Data[6] = 0;
                 s.CAN_Data[7] = (byte)number;
 
                 s.CAN_DLC = 8;
-                s.CAN_Id = (ushort)0x75A;
-                s.CAN_IDE = (ushort)0;
+                s.CAN_Id = 0x75A;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
         }

@@ -56,11 +56,11 @@ namespace GARRETO
                 }
                 else
                 {
-                    SendString(Process.WIFIName, (uint)0x055);
+                    SendString(Process.WIFIName, 0x055);
                     // Each wait blocks the UI thread for 250 ms. OK appears only if both flags are
                     // 1 after the two waits; otherwise no message is shown.
                     System.Threading.Thread.Sleep(250);
-                    SendString(Process.WIFIPassword, (uint)0x056);
+                    SendString(Process.WIFIPassword, 0x056);
                     System.Threading.Thread.Sleep(250);
                     if (Process.set_data.WIFIPasswordSet == 1 && Process.set_data.WIFINameSet == 1)
                     {
@@ -73,8 +73,8 @@ namespace GARRETO
         private void SendIP(byte[] outIP)
         {
             CAN_Struct s = new CAN_Struct();
-            s.CAN_Data[0] = (byte)4;
-            s.CAN_Data[1] = (byte)0;
+            s.CAN_Data[0] = 4;
+            s.CAN_Data[1] = 0;
             int IPsum = 0;
             for (int i = 0; i < outIP.Length; i++)
                 IPsum += outIP[i];
@@ -85,28 +85,28 @@ namespace GARRETO
                 s.CAN_Data[7] += s.CAN_Data[i];
 
             s.CAN_DLC = 8;
-            s.CAN_Id = (ushort)0x057;
-            s.CAN_IDE = (ushort)0;
+            s.CAN_Id = 0x057;
+            s.CAN_IDE = 0;
             Process_CAN_Task.SendCAN(s);
         }
 
         private void SendPort(int port)
         {
             CAN_Struct s = new CAN_Struct();
-            s.CAN_Data[0] = (byte)0;
-            s.CAN_Data[1] = (byte)0;
-            s.CAN_Data[2] = (byte)0;
+            s.CAN_Data[0] = 0;
+            s.CAN_Data[1] = 0;
+            s.CAN_Data[2] = 0;
             byte[] outPort = BitConverter.GetBytes(port);
             s.CAN_Data[3] = outPort[1];
             s.CAN_Data[4] = outPort[0];
-            s.CAN_Data[5] = (byte)0;
-            s.CAN_Data[6] = (byte)0;
+            s.CAN_Data[5] = 0;
+            s.CAN_Data[6] = 0;
             for (int i = 0; i < 7; i++)
                 s.CAN_Data[7] += s.CAN_Data[i];
 
             s.CAN_DLC = 8;
-            s.CAN_Id = (ushort)0x058;
-            s.CAN_IDE = (ushort)0;
+            s.CAN_Id = 0x058;
+            s.CAN_IDE = 0;
             Process_CAN_Task.SendCAN(s);
         }
 
@@ -133,7 +133,7 @@ namespace GARRETO
                 frame[2] = (byte)sum;
                 for (int j = 0; j < 4; j++)
                     frame[3 + j] = outByte[i * 4 + j];
-                frame[7] = (byte)0;
+                frame[7] = 0;
                 // In the default unchecked context the byte sum wraps, keeping only its low byte.
                 for (int j = 0; j < 7; j++)
                     frame[7] += frame[j];
@@ -144,7 +144,7 @@ namespace GARRETO
                     s.CAN_Data[j] = frame[j];
                 s.CAN_DLC = 8;
                 s.CAN_Id = (ushort)ID;
-                s.CAN_IDE = (ushort)0;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
 
@@ -153,7 +153,7 @@ namespace GARRETO
                 // Clearing first keeps bytes from the previous chunk out of the unused slots of
                 // the last frame.
                 for (int i = 0; i < 8; i++)
-                    frame[i] = (byte)0;
+                    frame[i] = 0;
                 frame[0] = (byte)outByte.Length;
                 frame[1] = (byte)(outString.Length / 4 * 4);
                 int sum = 0;
@@ -162,7 +162,7 @@ namespace GARRETO
                 frame[2] = (byte)sum;
                 for (int j = 0; j < outString.Length % 4; j++)
                     frame[3 + j] = outByte[outString.Length / 4 * 4 + j];
-                frame[7] = (byte)0;
+                frame[7] = 0;
                 for (int j = 0; j < 7; j++)
                     frame[7] += frame[j];
 
@@ -172,7 +172,7 @@ namespace GARRETO
                     s.CAN_Data[j] = frame[j];
                 s.CAN_DLC = 8;
                 s.CAN_Id = (ushort)ID;
-                s.CAN_IDE = (ushort)0;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
         }
@@ -195,8 +195,8 @@ namespace GARRETO
                     s.CAN_Data[7] += s.CAN_Data[i];
 
                 s.CAN_DLC = 8;
-                s.CAN_Id = (ushort)0x059;
-                s.CAN_IDE = (ushort)0;
+                s.CAN_Id = 0x059;
+                s.CAN_IDE = 0;
                 Process_CAN_Task.SendCAN(s);
             }
         }
