@@ -103,8 +103,7 @@ namespace GARRETO
             // the number must fit in a byte.
             Byte[] Send_Head = { (byte)'N', (byte)'V' , (byte)'B' , (byte)'A' , 0x00 ,0x00 , 0x00 , (byte)number};
 
-            int Send_Head_Length = Send_Head.Length;
-            Array.Copy(Send_Head, 0, Send_Data.CAN_Data, 0, Send_Head_Length);
+            Array.Copy(Send_Head, 0, Send_Data.CAN_Data, 0, Send_Head.Length);
             Send_Data.CAN_DLC = 8;
             Send_Data.CAN_Id = 0x75b;
             // An IDE of 0 sends 0x75b as a standard 11-bit identifier.

@@ -471,7 +471,7 @@ namespace GARRETO
                 // The ID text is read as hex and then passed through a decimal string into uint,
                 // so "761" becomes 0x761 = 1889. Text of 80000000 or above parses to a negative
                 // int, and uint.Parse then throws OverflowException.
-                SendCanObj.CAN_Id = uint.Parse(System.Convert.ToInt32(this.textBox_FrameID.Text.ToString(), 16).ToString());
+                SendCanObj.CAN_Id = uint.Parse(System.Convert.ToInt32(this.textBox_FrameID.Text, 16).ToString());
                 SendCanObj.CAN_DLC = 8;
                 // Only the exact item text "Extended" selects an extended ID; every other item
                 // sends a standard frame. A selection is required, because a null SelectedItem
@@ -485,11 +485,10 @@ namespace GARRETO
                     SendCanObj.CAN_IDE = 0;
                 }
 
-                string dataString = this.textBox_FrameData.Text.ToString();
                 // Splitting on a single space means two adjacent spaces, or a leading or trailing
                 // space, produce an empty token, and Convert.ToInt32 throws on it. Bytes must be
                 // written as hex separated by exactly one space, e.g. "01 A2 FF".
-                string[] byteTexts = Regex.Split(dataString, " ", RegexOptions.IgnoreCase);
+                string[] byteTexts = Regex.Split(this.textBox_FrameData.Text, " ", RegexOptions.IgnoreCase);
                 // Tokens past the eighth are ignored. With fewer than eight tokens, the remaining
                 // data bytes keep whatever the new CAN_Struct holds, yet CAN_DLC is still 8.
                 for (int i = 0; i < byteTexts.Length && i < SendCanObj.CAN_Data.Length; i++)
@@ -655,7 +654,7 @@ namespace GARRETO
                 // Bytes 3 and 4 carry the value low byte first. A negative value goes out in two's
                 // complement, so -5 gives 0xFB then 0xFF, and 300 (0x12C) gives 0x2C then 0x01.
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -682,7 +681,7 @@ namespace GARRETO
                 SendCanObj.CAN_Data[1] = 0xF3;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -786,7 +785,7 @@ namespace GARRETO
                 SendCanObj.CAN_Data[1] = 0xF4;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -813,7 +812,7 @@ namespace GARRETO
                 SendCanObj.CAN_Data[1] = 0xF5;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -840,7 +839,7 @@ namespace GARRETO
                 SendCanObj.CAN_Data[1] = 0xF1;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -867,7 +866,7 @@ namespace GARRETO
                 SendCanObj.CAN_Data[1] = 0xF2;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -953,14 +952,14 @@ namespace GARRETO
                 // byte first, which is why bytes 5 and 6 carry data here instead of zeros.
                 // 305419896 (0x12345678) goes out as 78 56 34 12. Negative or empty text, or a
                 // value above 4294967295, makes UInt32.Parse throw.
-                UInt32 value = UInt32.Parse(textBox8.Text.ToString());
+                UInt32 value = UInt32.Parse(textBox8.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0xFA;
                 SendCanObj.CAN_Data[2] = 0x00;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
-                SendCanObj.CAN_Data[5] = (byte)((value & 0xFF0000) >> 16); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
+                SendCanObj.CAN_Data[5] = (byte)((value & 0xFF0000) >> 16);
                 SendCanObj.CAN_Data[6] = (byte)((value & 0xFF000000) >> 24);
                 SendCanObj.CAN_Data[7] = (byte)number;
                 SendCanObj.CAN_DLC = 8;
@@ -1049,13 +1048,13 @@ namespace GARRETO
                 // UInt16.Parse accepts only 0..65535; a minus sign, empty text or a larger value
                 // throws. In this pair of writes (0x60 here, 0x61 below) byte 2 is 0x02, whereas
                 // the calibration and serial number writes send 0x00 there.
-                UInt16 value = UInt16.Parse(textBox_D_T_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_L_H.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x60;
                 SendCanObj.CAN_Data[2] = 0x02;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1076,13 +1075,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x61 and the value from
                 // textBox_D_T_L_L.
-                UInt16 value = UInt16.Parse(textBox_D_T_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_L_L.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x61;
                 SendCanObj.CAN_Data[2] = 0x02;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1103,13 +1102,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x53 and the value from
                 // textBox_D_T_H_H.
-                UInt16 value = UInt16.Parse(textBox_D_T_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_H_H.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x53;
                 SendCanObj.CAN_Data[2] = 0x02;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;
@@ -1130,13 +1129,13 @@ namespace GARRETO
             {
                 // Same layout as Button_D_T_L_H_Click, with item byte 0x54 and the value from
                 // textBox_D_T_H_L.
-                UInt16 value = UInt16.Parse(textBox_D_T_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_T_H_L.Text);
                 CAN_Struct SendCanObj = new CAN_Struct();
                 SendCanObj.CAN_Data[0] = 0x59;
                 SendCanObj.CAN_Data[1] = 0x54;
                 SendCanObj.CAN_Data[2] = 0x02;
                 SendCanObj.CAN_Data[3] = (byte)(value & 0xFF);
-                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8); ;
+                SendCanObj.CAN_Data[4] = (byte)((value & 0xFF00) >> 8);
                 SendCanObj.CAN_Data[5] = 0x00;//驱动地址  F00在这里
                 SendCanObj.CAN_Data[6] = 0x00;
                 SendCanObj.CAN_Data[7] = (byte)number;

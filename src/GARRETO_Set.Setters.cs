@@ -54,8 +54,6 @@ namespace GARRETO
                 // with that same byte.
                 canSend.CAN_Data[7] = (byte)number;
                 Process_CAN_Task.SendCAN(canSend);
-                    string Str = null;
-                    Str = button_Drive.Text;
             }
         }
 
@@ -176,7 +174,7 @@ namespace GARRETO
             {
                 // The text is parsed before the frame is built, so bad input (empty, non-numeric
                 // or above 255) throws and nothing goes out.
-                byte Drive_ID = byte.Parse(textBox_DriveId.Text.ToString());
+                byte Drive_ID = byte.Parse(textBox_DriveId.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -210,7 +208,7 @@ namespace GARRETO
             {
                 // UInt64.Parse rejects negative and non-numeric input by throwing, so nothing is
                 // sent in that case.
-                UInt64 value = UInt64.Parse(textBox_TempUse.Text.ToString());
+                UInt64 value = UInt64.Parse(textBox_TempUse.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -263,7 +261,7 @@ namespace GARRETO
             {
                 // Any value from 0 to UInt64.MaxValue is accepted. Bad text throws before the
                 // first frame, so a half value is never sent.
-                UInt64 value = UInt64.Parse(textBox_Vol.Text.ToString());
+                UInt64 value = UInt64.Parse(textBox_Vol.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -387,7 +385,7 @@ namespace GARRETO
             else
             {
                 // UInt16.Parse accepts 0 to 65535. Anything else throws, and no frame is sent.
-                UInt16 value = UInt16.Parse(textBox_SV_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_L_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -419,7 +417,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_SV_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_L_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -449,7 +447,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_TV_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_L_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -478,7 +476,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_TV_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_L_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -508,7 +506,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_D_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_H_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -537,7 +535,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_D_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_D_H_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -566,7 +564,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_SV_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_H_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -596,7 +594,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_SV_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_SV_H_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -626,7 +624,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_TV_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_H_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -655,7 +653,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_TV_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_TV_H_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -684,7 +682,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_H_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -713,7 +711,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_H_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -743,7 +741,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_T_L_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_L_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -773,7 +771,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_T_L_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_L_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -803,7 +801,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_T_H_H.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_H_H.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -833,7 +831,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_C_T_H_L.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_C_T_H_L.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;
@@ -864,7 +862,7 @@ namespace GARRETO
             }
             else
             {
-                UInt16 value = UInt16.Parse(textBox_AH.Text.ToString());
+                UInt16 value = UInt16.Parse(textBox_AH.Text);
                 CAN_Struct canSend;
                 canSend = new CAN_Struct();
                 canSend.CAN_Data[0] = 0x59;

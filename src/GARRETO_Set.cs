@@ -273,10 +273,6 @@ namespace GARRETO
                 CANSet.canSet.Drivestate2 = 0;
             if (button_Drive2.Text == "Make")
                 CANSet.canSet.Drivestate2 = 1;
-            if (button_Drive2.Text == "Break")
-                CANSet.canSet.Drivestate2 = 0;
-            if (button_Drive2.Text == "Make")
-                CANSet.canSet.Drivestate2 = 1;
             if (button_Drive3.Text == "Break")
                 CANSet.canSet.Drivestate3 = 0;
             if (button_Drive3.Text == "Make")
@@ -339,7 +335,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_AH.Text = x.ToString();
+                            textBox_AH.Text = x;
                         };
                         textBox_AH.Invoke(actionDelegate, Process.set_data.AH_Value.ToString());
                     }
@@ -347,7 +343,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_H_H.Text = x.ToString();
+                            textBox_C_H_H.Text = x;
                         };
                         textBox_C_H_H.Invoke(actionDelegate, Process.set_data.C_H_H_Value.ToString());
                     }
@@ -355,7 +351,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_H_L.Text = x.ToString();
+                            textBox_C_H_L.Text = x;
                         };
                         textBox_C_H_L.Invoke(actionDelegate, Process.set_data.C_H_L_Value.ToString());
                     }
@@ -363,7 +359,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_H_H.Text = x.ToString();
+                            textBox_D_H_H.Text = x;
                         };
                         textBox_D_H_H.Invoke(actionDelegate, Process.set_data.D_H_H_Value.ToString());
                     }
@@ -371,7 +367,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_H_L.Text = x.ToString();
+                            textBox_D_H_L.Text = x;
                         };
                         textBox_D_H_L.Invoke(actionDelegate, Process.set_data.D_H_L_Value.ToString());
                     }
@@ -379,7 +375,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_SV_H_H.Text = x.ToString();
+                            textBox_SV_H_H.Text = x;
                         };
                         textBox_SV_H_H.Invoke(actionDelegate, Process.set_data.SV_H_H_Value.ToString());
                     }
@@ -387,7 +383,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_SV_L_H.Text = x.ToString();
+                            textBox_SV_L_H.Text = x;
                         };
                         textBox_SV_L_H.Invoke(actionDelegate, Process.set_data.SV_L_H_Value.ToString());
                     }
@@ -395,7 +391,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_SV_H_L.Text = x.ToString();
+                            textBox_SV_H_L.Text = x;
                         };
                         textBox_SV_H_L.Invoke(actionDelegate, Process.set_data.SV_H_L_Value.ToString());
                     }
@@ -403,7 +399,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_SV_L_L.Text = x.ToString();
+                            textBox_SV_L_L.Text = x;
                         };
                         textBox_SV_L_L.Invoke(actionDelegate, Process.set_data.SV_L_L_Value.ToString());
                     }
@@ -411,7 +407,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_T_H_H.Text = x.ToString();
+                            textBox_C_T_H_H.Text = x;
                         };
                         textBox_C_T_H_H.Invoke(actionDelegate, Process.set_data.C_T_H_H_Value.ToString());
                     }
@@ -419,7 +415,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_T_L_H.Text = x.ToString();
+                            textBox_C_T_L_H.Text = x;
                         };
                         textBox_C_T_L_H.Invoke(actionDelegate, Process.set_data.C_T_L_H_Value.ToString());
                     }
@@ -427,7 +423,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_T_H_L.Text = x.ToString();
+                            textBox_C_T_H_L.Text = x;
                         };
                         textBox_C_T_H_L.Invoke(actionDelegate, Process.set_data.C_T_H_L_Value.ToString());
                     }
@@ -435,7 +431,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_C_T_L_L.Text = x.ToString();
+                            textBox_C_T_L_L.Text = x;
                         };
                         textBox_C_T_L_L.Invoke(actionDelegate, Process.set_data.C_T_L_L_Value.ToString());
                     }
@@ -443,7 +439,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_T_H_H.Text = x.ToString();
+                            textBox_D_T_H_H.Text = x;
                         };
                         textBox_D_T_H_H.Invoke(actionDelegate, Process.set_data.D_T_H_H_Value.ToString());
                     }
@@ -451,7 +447,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_T_L_H.Text = x.ToString();
+                            textBox_D_T_L_H.Text = x;
                         };
                         textBox_D_T_L_H.Invoke(actionDelegate, Process.set_data.D_T_L_H_Value.ToString());
                     }
@@ -459,7 +455,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_T_H_L.Text = x.ToString();
+                            textBox_D_T_H_L.Text = x;
                         };
                         textBox_D_T_H_L.Invoke(actionDelegate, Process.set_data.D_T_H_L_Value.ToString());
                     }
@@ -467,7 +463,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_D_T_L_L.Text = x.ToString();
+                            textBox_D_T_L_L.Text = x;
                         };
                         textBox_D_T_L_L.Invoke(actionDelegate, Process.set_data.D_T_L_L_Value.ToString());
                     }
@@ -475,7 +471,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_TV_H_H.Text = x.ToString();
+                            textBox_TV_H_H.Text = x;
                         };
                         textBox_TV_H_H.Invoke(actionDelegate, Process.set_data.TV_H_H_Value.ToString());
                     }
@@ -483,7 +479,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_TV_L_H.Text = x.ToString();
+                            textBox_TV_L_H.Text = x;
                         };
                         textBox_TV_L_H.Invoke(actionDelegate, Process.set_data.TV_L_H_Value.ToString());
                     }
@@ -491,7 +487,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_TV_H_L.Text = x.ToString();
+                            textBox_TV_H_L.Text = x;
                         };
                         textBox_TV_H_L.Invoke(actionDelegate, Process.set_data.TV_H_L_Value.ToString());
                     }
@@ -499,7 +495,7 @@ namespace GARRETO
                     {
                         Action<string> actionDelegate = delegate (string x)
                         {
-                            textBox_TV_L_L.Text = x.ToString();
+                            textBox_TV_L_L.Text = x;
                         };
                         textBox_TV_L_L.Invoke(actionDelegate, Process.set_data.TV_L_L_Value.ToString());
                     }
@@ -563,8 +559,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive2_Click(object sender, EventArgs e)
@@ -596,8 +590,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive3_Click(object sender, EventArgs e)
@@ -629,8 +621,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive4_Click(object sender, EventArgs e)
@@ -662,8 +652,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive5_Click(object sender, EventArgs e)
@@ -695,8 +683,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive6_Click(object sender, EventArgs e)
@@ -728,8 +714,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
 
         private void button_Drive7_Click(object sender, EventArgs e)
@@ -761,8 +745,6 @@ namespace GARRETO
             data.CAN_Data[6] = 0x00;
             data.CAN_Data[7] = (byte)number;
             Process_CAN_Task.SendCAN(data);
-            string str = null;
-            str = button_Drive.Text;
         }
     }
 }

@@ -457,9 +457,8 @@ namespace GARRETO
         /// </summary>
         void ClearCAN()
         {
-            CAN_Struct canData = new CAN_Struct();
             while (Process.CanRxMsg.nLen > 0)
-                canData = Process_CAN_Task.RecCAN();
+                Process_CAN_Task.RecCAN();
         }
         #endregion
 

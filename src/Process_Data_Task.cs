@@ -639,7 +639,7 @@ namespace GARRETO
                             // Bits 0, 1 and 3 of data[1] are read; bit 2 is not.
                             Process.cluster_data[num][5] = (frame.CAN_Data[1] & 0x01) != 0 ? "Make" : "Break";//预充电指令
                             Process.cluster_data[num][6] = (frame.CAN_Data[1] & 0x02) != 0 ? "Make" : "Break"; //放电指令
-                            Process.cluster_data[num][7] = (frame.CAN_Data[1] & 0x08) != 0 ? "Make" : "Break"; ;//充电指令
+                            Process.cluster_data[num][7] = (frame.CAN_Data[1] & 0x08) != 0 ? "Make" : "Break";//充电指令
 
                             num1 = (ushort)(frame.CAN_Data[2] * 256 + frame.CAN_Data[3]);
                             // The same 16-bit value is written to all 16 columns 8..23.

@@ -44,8 +44,6 @@ namespace GARRETO
                 {
                     continue;
                 }
-                DateTime t;
-                t = DateTime.Now;
 
                 String path = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
                 string dirpath = path + @".\Record\" + DateTime.Now.ToString("yyyy-MM-dd");
@@ -228,8 +226,6 @@ namespace GARRETO
                 if (Process.basic_data_Save.Cur < 0) cur = "放电 ";
                 Int32 Vol = Process.basic_data_Save.MaxVol - Process.basic_data_Save.MinVol;
                 Int32 Temp = Process.basic_data_Save.MaxTemp - Process.basic_data_Save.MinTemp;
-                DateTime t;
-                t = DateTime.Now;
                 byte[] bytes;
                 // Voltages and currents are stored in tenths; for example, TVol 5123 gives 512.3.
                 float f1 = Process.basic_data_Save.TVol;
@@ -262,7 +258,7 @@ namespace GARRETO
                     for (j = 0; j < 27; j++)
                         line += Process.cluster_data[i][j] + " ";
                 }
-                line = line + DateTime.Now.ToLongTimeString().ToString() + " " + 
+                line = line + DateTime.Now.ToLongTimeString() + " " + 
                     f1.ToString() + " " + f2.ToString() + " " + Process.basic_data_Save.SOC.ToString() + " " + 
                     Process.basic_data_Save.SOH.ToString() + "  " +
                     cur + " " + f5.ToString() + " " + f6.ToString() + " " + 

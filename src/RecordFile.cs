@@ -21,7 +21,6 @@ namespace GARRETO
         
         public RecordFile(List<string> name,string filename=null)
         {
-            DateTime t = DateTime.Now;
             String path = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
 
             string dirpath;
@@ -36,16 +35,12 @@ namespace GARRETO
                 dirpath = path + @".\Record\" + filename ;
             }
 
-            string dbpath = path + @".\Record\" + "Record.db";
             
             if (!Directory.Exists(dirpath))
             {
                 Directory.CreateDirectory(dirpath);
             }
-            String filePath;
-
             filePath = dirpath + @"\" + DateTime.Now.Hour.ToString()   + ".xlsx";
-            this.filePath = filePath;
             // An existing file is left as is, so a restart within the same hour keeps appending to
             // it.
             if (!File.Exists(filePath))
