@@ -148,7 +148,7 @@ namespace GARRETO
             ulong balance = ulong.Parse(Process.cluster_data[number-1][50]);
             // Bit i colours balanceList[i] green. For example, a value of 5 (binary 101) lights
             // the first and third labels.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < maxBalanceNumber; i++)
             {
                 if ((balance & (ulong)1 << i) != 0)
                     balanceList[i].ForeColor = Color.Green;
@@ -205,7 +205,7 @@ namespace GARRETO
             // Each sub-board gets one colour by priority. A set bit in stateL gives red whatever
             // the other words hold, then stateAl gives yellow, then stateWw gives green, otherwise
             // white.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < maxINumber; i++)
             {
                 if ((stateL & (1 << i)) != 0)
                     iList[i].ForeColor = Color.Red;
