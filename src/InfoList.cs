@@ -182,9 +182,9 @@ namespace GARRETO
         }
         private void UpdateDisplay()
         {
-            // The loop is bounded by Process.cluster_data, not by infoList. Process.cluster_data must never hold
-            // more rows than there are tiles (40) or than Process.count has entries, or the
-            // indexing below throws inside the timer tick.
+            // The loop is bounded by Process.cluster_data, not by infoList. Process.cluster_data
+            // must never hold more rows than there are tiles (40) or than Process.count has
+            // entries, or the indexing below throws inside the timer tick.
             for (int i = 0; i < Process.cluster_data.Count; i++)
             {
                 // Process.count[i] works as a per-cluster countdown: each tick spends one, and the

@@ -556,8 +556,8 @@ namespace GARRETO
                
                 // Every pass of the outer loop ages each pack's counter. A pack whose frames stop
                 // for more than 2000 passes, each sleeping at least 1 ms, has its readings zeroed.
-                // The loop is bounded by PackCount, so after the basic data is cleared (PackCount = 0)
-                // no pack is aged or zeroed.
+                // The loop is bounded by PackCount, so after the basic data is cleared
+                // (PackCount = 0) no pack is aged or zeroed.
                 for(int i=0;i<Process.basic_data.PackCount && i<Process.detail_data.Length;i++)
                 {
                     Process.detail_data[i].TimeoutNum++;
@@ -598,8 +598,8 @@ namespace GARRETO
             }
         }
         /// <summary>
-        /// Decodes one cluster frame from ids 0x101-0x128 into the text table Process.cluster_data[id -
-        /// 0x101]. data[0] selects which group of columns the frame fills.
+        /// Decodes one cluster frame from ids 0x101-0x128 into the text table
+        /// Process.cluster_data[id - 0x101]. data[0] selects which group of columns the frame fills.
         /// </summary>
         private static void Process_ClusterData(CAN_Struct frame)
         {
