@@ -407,7 +407,7 @@ namespace GARRETO
                     for (int i = 0; i < count; i++)
                         recCol.Add("Null");
                     // The table is picked by the unit number as two digits, so 3 becomes "03".
-                    Process.memory.InsertExeclRow_1(recCol, number.ToString("D2"));
+                    Process.memory.InsertExcelRow_1(recCol, number.ToString("D2"));
                 }
                 catch (Exception err)
                 {

@@ -94,7 +94,7 @@ namespace GARRETO
                     memStream = new MemoryStream();
                     // Rows from SaveRecord reach the workbook only here. SaveRecord runs after
                     // this check, so the row taken on the flushing tick goes into the next batch.
-                    Process.record.InsertExeclRow();
+                    Process.record.InsertExcelRow();
                 }
                 SaveRecord();
             }
@@ -102,7 +102,7 @@ namespace GARRETO
 
         /// <summary>
         /// Adds one row to Process.recordList for each module whose Process.count entry is
-        /// positive. The row has 96 cells, and InsertExeclRow writes them by position, so their
+        /// positive. The row has 96 cells, and InsertExcelRow writes them by position, so their
         /// order must match the titles in nameRecord.txt.
         /// </summary>
         private void SaveRecord()

@@ -45,10 +45,10 @@ namespace GARRETO
             // it.
             if (!File.Exists(filePath))
             {
-                TitelExecl(name);
+                TitelExcel(name);
             }
         }
-        public void TitelExecl(List<string> name)
+        public void TitelExcel(List<string> name)
         {
             if (!File.Exists(filePath))
             {
@@ -84,7 +84,7 @@ namespace GARRETO
         /// buffers and writes the whole workbook again. The cost of each call grows with the file
         /// size.
         /// </summary>
-        public void InsertExeclRow()
+        public void InsertExcelRow()
         {
             XSSFWorkbook book; 
             using (FileStream fs = File.OpenRead(filePath))
@@ -113,7 +113,7 @@ namespace GARRETO
             book.Write(fs1);
             fs1.Close();
         }
-        public void InsertExeclRow_1(List<string> inData,string sheetName)
+        public void InsertExcelRow_1(List<string> inData,string sheetName)
         {
             XSSFWorkbook book;
             using (FileStream fs = File.OpenRead(filePath))
