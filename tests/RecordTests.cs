@@ -46,10 +46,13 @@ namespace GARRETO.Tests
                 Process_Save_file_Task save = new Process_Save_file_Task();
                 // The first tick writes the hour's workbook, 40 sheets of titles.
                 Assert.True(TestBus.PumpUntil(() => Process.recordList[0].Count > 0, 20000));
-                // The next tick flushes, as every 30th does.
-                typeof(Process_Save_file_Task).GetField("count", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(save, 29);
-                ISheet sheet = null;
-                Assert.True(TestBus.PumpUntil(() => (sheet = Sheet(DateTime.Now.ToString("yyyy-MM-dd"), "01")) != null && sheet.LastRowNum >= 1, 20000));
+                // The next tick flushes, as every 30th does. The flush holds the workbook alone, so
+                // it is read once the count starts again.
+                FieldInfo count = typeof(Process_Save_file_Task).GetField("count", BindingFlags.NonPublic | BindingFlags.Instance);
+                count.SetValue(save, 29);
+                Assert.True(TestBus.PumpUntil(() => (int)count.GetValue(save) == 1, 20000));
+                ISheet sheet = Sheet(DateTime.Now.ToString("yyyy-MM-dd"), "01");
+                Assert.True(sheet.LastRowNum >= 1);
                 Assert.Equal(File.ReadAllLines("nameRecord.txt"), sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
                 IRow row = sheet.GetRow(sheet.LastRowNum);
                 Assert.Equal(96, row.Cells.Count);
