@@ -8,7 +8,8 @@ namespace GARRETO
     {
         /// <summary>
         /// Reads the language chosen in the language window, starts live decoding and recording,
-        /// and shows the main window. An exception that leaves an event handler is shown and the program goes on.
+        /// and shows the main window. An exception that leaves an event handler is shown and the
+        /// program goes on.
         /// </summary>
         [STAThread]
         static void Main()
